@@ -282,7 +282,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num0Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Zero
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Zero
 					},
 					(c7) => {
 						_component_0 = c7;
@@ -291,7 +291,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c7, "num0Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c7, 3);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c7, 1);
-						c7.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c7.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -318,7 +318,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num1Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.One
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.One
 					},
 					(c8) => {
 						_component_1 = c8;
@@ -326,7 +326,7 @@ namespace CalculatorApp
 						that.num1Button = c8;
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "num1Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c8, 2);
-						c8.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c8.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -353,7 +353,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num2Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Two
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Two
 					},
 					(c9) => {
 						_component_2 = c9;
@@ -362,7 +362,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "num2Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c9, 2);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c9, 1);
-						c9.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c9.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -389,7 +389,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num3Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Three
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Three
 					},
 					(c10) => {
 						_component_3 = c10;
@@ -398,7 +398,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "num3Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c10, 2);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c10, 2);
-						c10.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c10.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -425,7 +425,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num4Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Four
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Four
 					},
 					(c11) => {
 						_component_4 = c11;
@@ -433,7 +433,7 @@ namespace CalculatorApp
 						that.num4Button = c11;
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c11, "num4Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c11, 1);
-						c11.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c11.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -460,7 +460,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num5Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Five
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Five
 					},
 					(c12) => {
 						_component_5 = c12;
@@ -469,7 +469,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "num5Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c12, 1);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c12, 1);
-						c12.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c12.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -496,7 +496,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num6Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Six
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Six
 					},
 					(c13) => {
 						_component_6 = c13;
@@ -505,7 +505,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "num6Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c13, 1);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c13, 2);
-						c13.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c13.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -532,14 +532,14 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num7Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Seven
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Seven
 					},
 					(c14) => {
 						_component_7 = c14;
 						__nameScope.RegisterName("num7Button", c14);
 						that.num7Button = c14;
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "num7Button");
-						c14.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c14.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -566,7 +566,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num8Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Eight
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Eight
 					},
 					(c15) => {
 						_component_8 = c15;
@@ -574,7 +574,7 @@ namespace CalculatorApp
 						that.num8Button = c15;
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c15, "num8Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c15, 1);
-						c15.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c15.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -601,7 +601,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "num9Button",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Nine
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Nine
 					},
 					(c16) => {
 						_component_9 = c16;
@@ -609,7 +609,7 @@ namespace CalculatorApp
 						that.num9Button = c16;
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c16, "num9Button");
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c16, 2);
-						c16.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c16.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)
@@ -636,7 +636,7 @@ namespace CalculatorApp
 					{
 						IsParsing = true,
 						Name = "decimalSeparatorButton",
-						ButtonId = global::CalculatorApp.Common.NumbersAndOperatorsEnum.Decimal
+						ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Decimal
 					},
 					(c17) => {
 						_component_10 = c17;
@@ -645,7 +645,7 @@ namespace CalculatorApp
 						Uno.UI.Helpers.MarkupHelper.SetXUid(c17, "decimalSeparatorButton");
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c17, 3);
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c17, 2);
-						c17.SetBinding(@global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
+						c17.SetBinding(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, that, ___ctx =>
 						{
 							var ___castCtx = ___ctx as global::CalculatorApp.NumberPad;
 							if(___castCtx == null)

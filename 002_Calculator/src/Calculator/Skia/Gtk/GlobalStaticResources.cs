@@ -2567,7 +2567,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_57(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c0) =>
@@ -2583,7 +2583,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_58(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c1) =>
@@ -2599,7 +2599,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_59(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c2) =>
@@ -2615,7 +2615,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_60(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c3) =>
@@ -2631,7 +2631,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_61(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c4) =>
@@ -2668,7 +2668,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_64(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c7) =>
@@ -2684,7 +2684,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_65(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c8) =>
@@ -2709,7 +2709,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_67(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c10) =>
@@ -2745,7 +2745,7 @@ namespace Calculator.Skia.Gtk
 				// Passes true in the flag position that the other Default entries pass as false.
 				// The same split shows in the Light and HighContrast entries that follow.
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c13) =>
@@ -2761,7 +2761,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_71(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c14) =>
@@ -2777,7 +2777,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_72(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c15) =>
@@ -2815,7 +2815,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_75(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c18) =>
@@ -2831,7 +2831,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_76(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c19) =>
@@ -2865,7 +2865,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_79(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c22) =>
@@ -2881,7 +2881,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_80(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c23) =>
@@ -2897,7 +2897,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_85(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c24) =>
@@ -2913,7 +2913,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_86(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c25) =>
@@ -2938,7 +2938,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_88(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c27) =>
@@ -2972,7 +2972,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_91(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c30) =>
@@ -2988,7 +2988,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_92(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c31) =>
@@ -3025,7 +3025,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_95(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c34) =>
@@ -3041,7 +3041,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_96(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c35) =>
@@ -3075,7 +3075,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_99(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c38) =>
@@ -3091,7 +3091,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_100(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c39) =>
@@ -3107,7 +3107,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_103(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c40) =>
@@ -3123,7 +3123,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_104(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c41) =>
@@ -3139,7 +3139,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_105(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c42) =>
@@ -3155,7 +3155,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_106(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c43) =>
@@ -3171,7 +3171,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_107(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c44) =>
@@ -3187,7 +3187,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_108(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c45) =>
@@ -3214,7 +3214,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_110(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c47) =>
@@ -3230,7 +3230,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_111(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c48) =>
@@ -3246,7 +3246,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_112(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c49) =>
@@ -3271,7 +3271,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_114(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c51) =>
@@ -3287,7 +3287,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_115(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c52) =>
@@ -3303,7 +3303,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_116(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c53) =>
@@ -3319,7 +3319,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_117(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c54) =>
@@ -3335,7 +3335,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_118(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c55) =>
@@ -3351,7 +3351,7 @@ namespace Calculator.Skia.Gtk
 			private object Get_119(object __ResourceOwner_1)
 			{
 				return
-					global::Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 						new global::Windows.UI.Xaml.Media.SolidColorBrush()
 						,
 							(global::Windows.UI.Xaml.Media.SolidColorBrush c56) =>

@@ -19,15 +19,15 @@ namespace Calculator.Skia.Gtk.__Resources
 		)
 		{
 			_Styles_880c976bca7f8390aa582e9ed61c5f7a_StylesRDSC2 __that = this;
-			global::Windows.UI.Xaml.Controls.Grid i = global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+			global::Windows.UI.Xaml.Controls.Grid i = global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 				new global::Windows.UI.Xaml.Controls.Grid() /* RootGrid */
 				{IsParsing = true
 				, Name = "RootGrid"
-				, Children = {global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+				, Children = {global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 					new global::Windows.UI.Xaml.Controls.ContentPresenter() /* ContentPresenter */
 					{IsParsing = true
 					, Name = "ContentPresenter"}
-					, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler1(c88 =>
+					, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler1(c88 =>
 						{
 						// Stored in a component holder so the loading handler can still reach this
 						// presenter after Build returns.
@@ -48,7 +48,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						// while the thickness below is still bound, so the button controls border
 						// width but not border colour.
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c88, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", true, false
-							, global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_) /* ContentPresenter */;
+							, global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_) /* ContentPresenter */;
 						c88.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding {Path="BorderThickness", RelativeSource= new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }) /* ContentPresenter */;
 						// Marked raw for automation so assistive tools see the button itself
 						// rather than a separate content element inside it.
@@ -60,7 +60,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						c88.CreationComplete();
 						}
 					)) }}
-				, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler2(c89 =>
+				, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler2(c89 =>
 					{
 						__nameScope.RegisterName("RootGrid", c89);
 						__that.RootGrid = c89;
@@ -70,18 +70,18 @@ namespace Calculator.Skia.Gtk.__Resources
 						// The 0 ms transition is the group default, so every state change snaps
 						// instantly; only Normal to KeyBoardEntry gets a 100 ms generated
 						// animation (1,000,000 ticks at 100 ns each).
-						global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c89, new global::Windows.UI.Xaml.VisualStateGroup[]{global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
-							new global::Windows.UI.Xaml.VisualStateGroup() {Name = "CommonStates", Transitions = {new global::Windows.UI.Xaml.VisualTransition() {GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)) /*0ms*/}, new global::Windows.UI.Xaml.VisualTransition() {From = "Normal", GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000L)) /*100ms*/, To = "KeyBoardEntry"}}, States = {global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+						global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c89, new global::Windows.UI.Xaml.VisualStateGroup[]{global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+							new global::Windows.UI.Xaml.VisualStateGroup() {Name = "CommonStates", Transitions = {new global::Windows.UI.Xaml.VisualTransition() {GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)) /*0ms*/}, new global::Windows.UI.Xaml.VisualTransition() {From = "Normal", GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000L)) /*100ms*/, To = "KeyBoardEntry"}}, States = {global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 								new global::Windows.UI.Xaml.VisualState() {Name = "Normal"} /* Normal */
-								, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c92 =>
+								, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c92 =>
 									{
 									__nameScope.RegisterName("Normal", c92);
 									__that.Normal = c92;
 									}
 								))
-								, global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+								, global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 								new global::Windows.UI.Xaml.VisualState() {Name = "PointerOver"} /* PointerOver */
-								, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c93 =>
+								, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c93 =>
 									{
 									__nameScope.RegisterName("PointerOver", c93);
 									__that.PointerOver = c93;
@@ -94,37 +94,37 @@ namespace Calculator.Skia.Gtk.__Resources
 									// the instance, so the lazy setter list still finds RootGrid
 									// after the subject has been filled in during construction.
 									c93.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), "PointerOver") /* VSM.V.PointerOver.RootGrid.(Windows.UI.Xaml.Media:RevealBrush.State) */);
-									c93.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverBackgroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.PointerOver.RootGrid.Background */);
+									c93.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverBackgroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.PointerOver.RootGrid.Background */);
 									// Wrapping the setter with its resource key lets the
 									// foreground brush be looked up again when the theme changes;
 									// the background setter above is resolved once and is not
 									// wrapped.
 									c93.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.PointerOver.ContentPresenter.(Windows.UI.Xaml.Controls:ContentPresenter.Foreground) */, "AccentHoverForegroundColorBrush", global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
+										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.PointerOver.ContentPresenter.(Windows.UI.Xaml.Controls:ContentPresenter.Foreground) */, "AccentHoverForegroundColorBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
 									}); /* VisualState.Setters */
 									}
 								))
-								, global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+								, global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 								new global::Windows.UI.Xaml.VisualState() {Name = "Pressed"} /* Pressed */
-								, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c94 =>
+								, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c94 =>
 									{
 									__nameScope.RegisterName("Pressed", c94);
 									__that.Pressed = c94;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c94, () => {
 									c94.Name = "Pressed";
 									c94.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Media:RevealBrush.State)")), "Pressed") /* VSM.V.Pressed.RootGrid.(Windows.UI.Xaml.Media:RevealBrush.State) */);
-									c94.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentPressBackgroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Pressed.RootGrid.Background */);
+									c94.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._RootGridSubject, new global::Windows.UI.Xaml.PropertyPath("Background")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentPressBackgroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Pressed.RootGrid.Background */);
 									// Pressed reuses the hover foreground brush, so the text
 									// colour is the same while hovering and pressing; only the
 									// background and reveal state differ.
 									c94.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Pressed.ContentPresenter.(Windows.UI.Xaml.Controls:ContentPresenter.Foreground) */, "AccentHoverForegroundColorBrush", global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
+										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:ContentPresenter.Foreground)")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AccentHoverForegroundColorBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Pressed.ContentPresenter.(Windows.UI.Xaml.Controls:ContentPresenter.Foreground) */, "AccentHoverForegroundColorBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
 									}); /* VisualState.Setters */
 									}
 								))
-								, global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+								, global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 								new global::Windows.UI.Xaml.VisualState() {Name = "Disabled"} /* Disabled */
-								, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c95 =>
+								, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c95 =>
 									{
 									__nameScope.RegisterName("Disabled", c95);
 									__that.Disabled = c95;
@@ -134,16 +134,16 @@ namespace Calculator.Skia.Gtk.__Resources
 									// the background keeps the templated parent's Background
 									// binding.
 									c95.Setters.Add(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(object), global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Disabled.ContentPresenter.Foreground */, "SystemControlDisabledBaseLowBrush", global::Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
+										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("Foreground")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)) /* VSM.V.Disabled.ContentPresenter.Foreground */, "SystemControlDisabledBaseLowBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, true, false));
 									// The string "0" is passed as the value and is converted to a
 									// thickness when applied, removing the border in this state.
 									c95.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(__that._ContentPresenterSubject, new global::Windows.UI.Xaml.PropertyPath("BorderThickness")), "0") /* VSM.V.Disabled.ContentPresenter.BorderThickness */);
 									}); /* VisualState.Setters */
 									}
 								))
-								, global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
+								, global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(
 								new global::Windows.UI.Xaml.VisualState() {Name = "KeyBoardEntry"} /* KeyBoardEntry */
-								, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c96 =>
+								, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4(c96 =>
 									{
 									// KeyBoardEntry and Normal carry no setters, so entering
 									// either clears the overrides of the other states and the
@@ -153,7 +153,7 @@ namespace Calculator.Skia.Gtk.__Resources
 									}
 								)) /* VSM.V.KeyBoardEntry */
 								}} /* VSM.G.CommonStates */
-						, new global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler6(c97 =>
+						, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler6(c97 =>
 							{
 							__nameScope.RegisterName("CommonStates", c97);
 							__that.CommonStates = c97;

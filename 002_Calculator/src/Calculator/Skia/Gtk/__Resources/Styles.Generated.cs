@@ -13,7 +13,7 @@ namespace Calculator.Skia.Gtk.__Resources
 
 		private readonly NameScope __nameScope = new NameScope();
 
-		private static object ParseContext
+		private static global::Uno.UI.Xaml.XamlParseContext ParseContext
 		{
 			get
 			{

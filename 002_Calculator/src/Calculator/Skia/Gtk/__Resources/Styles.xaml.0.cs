@@ -15,13 +15,13 @@ namespace Calculator.Skia.Gtk.__Resources
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_1)
 		{
 			_Styles_880c976bca7f8390aa582e9ed61c5f7a_StylesRDSC11 __that = this;
-			global::Windows.UI.Xaml.Controls.Grid i = global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+			global::Windows.UI.Xaml.Controls.Grid i = global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				IsParsing = true,
 				Name = "RootGrid",
 				Children =
 				{
-					global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
 					{
 						IsParsing = true,
 						Name = "ContentPresenter",
@@ -40,7 +40,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						// The border brush is a theme resource that is applied once here, while
 						// BorderThickness is bound to the button. Only the thickness follows the
 						// button; the colour comes from the app's resources.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c190, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_ );
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c190, global::Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, "AppControlForegroundTransparentRevealBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_ );
 						c190.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						// The presenter is marked Raw so that accessibility tools read the button
 						// itself rather than a second element holding the same content.
@@ -64,12 +64,12 @@ namespace Calculator.Skia.Gtk.__Resources
 				c191.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c191, new global::Windows.UI.Xaml.VisualStateGroup[]
 				{
-					global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+					global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
 					{
 						Name = "CommonStates",
 						States =
 						{
-							global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
+							global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
 							{
 								// Normal has no setters. Returning to it removes the setters from
 								// the other states, so every property falls back to its base
@@ -80,7 +80,7 @@ namespace Calculator.Skia.Gtk.__Resources
 								__nameScope.RegisterName("Normal", c192);
 								__that.Normal = c192;
 							}),
-							global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
+							global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "PointerOver",
 							}, (c193) =>
@@ -107,10 +107,10 @@ namespace Calculator.Skia.Gtk.__Resources
 									c193.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 										new global::Windows.UI.Xaml.Setter(
 											target: new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
-											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", typeof(object), Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
+											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlHoverButtonFaceBrush", typeof(object), Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
 										),
 										resourceKey:"AppControlHoverButtonFaceBrush",
-										context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
+										context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false));
 									// Foreground goes on the ContentPresenter, not the grid,
@@ -119,15 +119,15 @@ namespace Calculator.Skia.Gtk.__Resources
 									c193.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 										new global::Windows.UI.Xaml.Setter(
 											target: new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
+											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
 										),
 										resourceKey:"SystemControlHighlightAltBaseHighBrush",
-										context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
+										context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false));
 								});
 							}),
-							global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
+							global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "Pressed",
 							}, (c194) =>
@@ -146,10 +146,10 @@ namespace Calculator.Skia.Gtk.__Resources
 									c194.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 										new global::Windows.UI.Xaml.Setter(
 											target: new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, "Background"),
-											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", typeof(object), Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
+											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", typeof(object), Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
 										),
 										resourceKey:"AppControlPressedButtonFaceBrush",
-										context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
+										context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false));
 									// Pressed uses the same foreground resource as PointerOver, so
@@ -157,15 +157,15 @@ namespace Calculator.Skia.Gtk.__Resources
 									c194.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 										new global::Windows.UI.Xaml.Setter(
 											target: new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
+											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
 										),
 										resourceKey:"SystemControlHighlightAltBaseHighBrush",
-										context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
+										context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false));
 								});
 							}),
-							global::Calculator.Skia.Gtk.__Resources.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
+							global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState()
 							{
 								Name = "Disabled",
 							}, (c195) =>
@@ -181,10 +181,10 @@ namespace Calculator.Skia.Gtk.__Resources
 									c195.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 										new global::Windows.UI.Xaml.Setter(
 											target: new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Foreground"),
-											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(object), Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
+											value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlDisabledBaseLowBrush", typeof(object), Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)
 										),
 										resourceKey:"SystemControlDisabledBaseLowBrush",
-										context: Calculator.Skia.Gtk.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
+										context: Calculator.Skia.Gtk.GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_,
 										isThemeResourceExtension: true,
 										isHotReloadSupported: false));
 									// BorderThickness is set to zero only here, so a disabled

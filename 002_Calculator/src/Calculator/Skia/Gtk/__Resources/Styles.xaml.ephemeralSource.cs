@@ -28,8 +28,8 @@ namespace Calculator.Skia.Gtk.__Resources
 			_Styles_880c976bca7f8390aa582e9ed61c5f7a_StylesRDSC6 __that = this;
 			global::Windows.UI.Xaml.Controls.Grid i =
 #pragma warning disable CS0618
-			global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = "RootGrid", Children = {
-			(global::Windows.UI.Xaml.UIElement)global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = "ContentPresenter", FontWeight = global::Windows.UI.Text.FontWeights.SemiBold}, new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler1((global::Windows.UI.Xaml.Controls.ContentPresenter c134)
+			global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = "RootGrid", Children = {
+			(global::Windows.UI.Xaml.UIElement)global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = "ContentPresenter", FontWeight = global::Windows.UI.Text.FontWeights.SemiBold}, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler1((global::Windows.UI.Xaml.Controls.ContentPresenter c134)
 			=>
 			{
 				// The weak holder stores this ContentPresenter for the resource refresh on
@@ -102,7 +102,7 @@ namespace Calculator.Skia.Gtk.__Resources
 				// Marks the end of setup for this element. It runs after all bindings and
 				// resources are attached, because the element was created with IsParsing set.
 				c134.CreationComplete();
-			} ))}},new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Controls.Grid c135) =>
+			} ))}},new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Controls.Grid c135) =>
 			{
 				// The name must match the target of the visual state setters. Renaming it breaks
 				// the Background and RevealBrush.State setters, which point at RootGrid.
@@ -116,13 +116,13 @@ namespace Calculator.Skia.Gtk.__Resources
 				// The state names Normal, PointerOver, Pressed and Disabled are the ones the
 				// button control looks up. A renamed state is never entered, and the button keeps
 				// its last look.
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c135, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() { Name = "CommonStates", States = { global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Normal"}, new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c136) =>
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c135, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() { Name = "CommonStates", States = { global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Normal"}, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c136) =>
 				{
 					// Normal adds no setters. Entering it only drops the setters of the other
 					// states, which brings back the bound Background and the default Foreground.
 					__nameScope.RegisterName("Normal", c136);
 					__that.Normal = c136;
-				})),global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "PointerOver"}, new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c137) =>
+				})),global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "PointerOver"}, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c137) =>
 				{
 					__nameScope.RegisterName("PointerOver", c137);
 					__that.PointerOver = c137;
@@ -138,7 +138,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						// background.
 						c137.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, global::Windows.UI.Xaml.PropertyPath.Create("Foreground")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, isThemeResourceExtension:true , isHotReloadSupported: false));
 					});
-				})),global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Pressed"}, new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c138) =>
+				})),global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Pressed"}, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c138) =>
 				{
 					__nameScope.RegisterName("Pressed", c138);
 					__that.Pressed = c138;
@@ -150,7 +150,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						c138.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, global::Windows.UI.Xaml.PropertyPath.Create("Background")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AppControlPressedButtonFaceBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)), "AppControlPressedButtonFaceBrush", context: GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, isThemeResourceExtension:true , isHotReloadSupported: false));
 						c138.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, global::Windows.UI.Xaml.PropertyPath.Create("Foreground")), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_)), "SystemControlHighlightAltBaseHighBrush", context: GlobalStaticResources.ResourceDictionarySingleton__Styles_880c976bca7f8390aa582e9ed61c5f7a.Instance.__ParseContext_, isThemeResourceExtension:true , isHotReloadSupported: false));
 					});
-				})),global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Disabled"}, new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c139) =>
+				})),global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.Styles_880c976bca7f8390aa582e9ed61c5f7a_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "Disabled"}, new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler4((global::Windows.UI.Xaml.VisualState c139) =>
 				{
 					__nameScope.RegisterName("Disabled", c139);
 					__that.Disabled = c139;
@@ -164,7 +164,7 @@ namespace Calculator.Skia.Gtk.__Resources
 						// gives the binding back on leaving the state.
 						c139.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, global::Windows.UI.Xaml.PropertyPath.Create("BorderThickness")), @"0"));
 					});
-				}))}},new global::Calculator.Skia.Gtk.__Resources._Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler6((global::Windows.UI.Xaml.VisualStateGroup c140) =>
+				}))}},new global::Calculator.Skia.Gtk.Styles_880c976bca7f8390aa582e9ed61c5f7aXamlApplyExtensions.XamlApplyHandler6((global::Windows.UI.Xaml.VisualStateGroup c140) =>
 				{
 					__nameScope.RegisterName("CommonStates", c140);
 					__that.CommonStates = c140;
