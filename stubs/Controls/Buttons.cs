@@ -9,7 +9,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-	public class ButtonBase : ContentControl
+	public partial class ButtonBase : ContentControl
 	{
 		public static DependencyProperty CommandProperty { get; } = DependencyProperty.Register("Command", typeof(ICommand), typeof(ButtonBase), new PropertyMetadata(null));
 		public static DependencyProperty CommandParameterProperty { get; } = DependencyProperty.Register("CommandParameter", typeof(object), typeof(ButtonBase), new PropertyMetadata(null));
@@ -34,7 +34,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		internal void PerformClick() => OnClick();
 	}
 
-	public class ToggleButton : ButtonBase
+	public partial class ToggleButton : ButtonBase
 	{
 		public static DependencyProperty IsCheckedProperty { get; } = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
 		public static DependencyProperty IsThreeStateProperty { get; } = DependencyProperty.Register("IsThreeState", typeof(bool), typeof(ToggleButton), new PropertyMetadata(false));
@@ -71,7 +71,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		internal override string StateText => IsChecked == true ? "checked" : null;
 	}
 
-	public class SelectorItem : ContentControl
+	public partial class SelectorItem : ContentControl
 	{
 		public static DependencyProperty IsSelectedProperty { get; } = DependencyProperty.Register("IsSelected", typeof(bool), typeof(SelectorItem), new PropertyMetadata(false));
 		public bool IsSelected { get => (bool)GetValue(IsSelectedProperty); set => SetValue(IsSelectedProperty, value); }
@@ -86,7 +86,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		}
 	}
 
-	public class Selector : ItemsControl
+	public partial class Selector : ItemsControl
 	{
 		public static DependencyProperty SelectedIndexProperty { get; } = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(Selector), new PropertyMetadata(-1));
 		public static DependencyProperty SelectedItemProperty { get; } = DependencyProperty.Register("SelectedItem", typeof(object), typeof(Selector), new PropertyMetadata(null));
@@ -172,7 +172,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		}
 	}
 
-	public class Popup : FrameworkElement
+	public partial class Popup : FrameworkElement
 	{
 		public static DependencyProperty IsOpenProperty { get; } = DependencyProperty.Register("IsOpen", typeof(bool), typeof(Popup), new PropertyMetadata(false));
 		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register("Child", typeof(UIElement), typeof(Popup), new PropertyMetadata(null));
@@ -196,7 +196,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		}
 	}
 
-	public class FlyoutBase : DependencyObject
+	public partial class FlyoutBase : DependencyObject
 	{
 		public static DependencyProperty AttachedFlyoutProperty { get; } = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
 		public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value) => element.SetValue(AttachedFlyoutProperty, value);
@@ -229,37 +229,37 @@ namespace Windows.UI.Xaml.Controls
 	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-	public class SelectionChangedEventArgs : RoutedEventArgs
+	public partial class SelectionChangedEventArgs : RoutedEventArgs
 	{
 		public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
 		public IList<object> AddedItems { get; }
 		public IList<object> RemovedItems { get; }
 	}
 
-	public sealed class ItemClickEventArgs : RoutedEventArgs
+	public sealed partial class ItemClickEventArgs : RoutedEventArgs
 	{
 		public object ClickedItem { get; internal set; }
 	}
 
-	public class Button : ButtonBase
+	public partial class Button : ButtonBase
 	{
 		public FlyoutBase Flyout { get; set; }
 	}
 
-	public class HyperlinkButton : ButtonBase
+	public partial class HyperlinkButton : ButtonBase
 	{
 		public Uri NavigateUri { get; set; }
 	}
 
-	public class AppBarButton : Button
+	public partial class AppBarButton : Button
 	{
 		public string Label { get; set; }
 		public IconElement Icon { get; set; }
 	}
 
-	public class CheckBox : ToggleButton { }
+	public partial class CheckBox : ToggleButton { }
 
-	public class RadioButton : ToggleButton
+	public partial class RadioButton : ToggleButton
 	{
 		public static DependencyProperty GroupNameProperty { get; } = DependencyProperty.Register("GroupName", typeof(string), typeof(RadioButton), new PropertyMetadata(null));
 		public string GroupName { get => (string)GetValue(GroupNameProperty); set => SetValue(GroupNameProperty, value); }
@@ -290,11 +290,11 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public sealed class ItemCollection : List<object>
+	public sealed partial class ItemCollection : List<object>
 	{
 	}
 
-	public class ItemsControl : Control
+	public partial class ItemsControl : Control
 	{
 		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register("ItemsSource", typeof(object), typeof(ItemsControl), new PropertyMetadata(null));
 		public static DependencyProperty ItemTemplateProperty { get; } = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null));
@@ -417,7 +417,7 @@ namespace Windows.UI.Xaml.Controls
 		public int IndexFromContainer(DependencyObject container) => Containers.IndexOf(container as UIElement);
 	}
 
-	public class ItemsPresenter : FrameworkElement
+	public partial class ItemsPresenter : FrameworkElement
 	{
 		private ItemsControl Owner => TemplatedParent as ItemsControl;
 		internal override IEnumerable<UIElement> GetChildren() => Owner?.Containers ?? Enumerable.Empty<UIElement>();
@@ -435,7 +435,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ListViewBase : Selector
+	public partial class ListViewBase : Selector
 	{
 		public static DependencyProperty SelectionModeProperty { get; } = DependencyProperty.Register("SelectionMode", typeof(ListViewSelectionMode), typeof(ListViewBase), new PropertyMetadata(ListViewSelectionMode.Single));
 		public static DependencyProperty IsItemClickEnabledProperty { get; } = DependencyProperty.Register("IsItemClickEnabled", typeof(bool), typeof(ListViewBase), new PropertyMetadata(false));
@@ -466,15 +466,15 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ListView : ListViewBase
+	public partial class ListView : ListViewBase
 	{
 		protected override bool IsItemItsOwnContainer(object item) => item is ListViewItem;
 		protected override DependencyObject GetContainerForItemOverride() => new ListViewItem();
 	}
 
-	public class ListViewItem : SelectorItem { }
+	public partial class ListViewItem : SelectorItem { }
 
-	public class ComboBox : Selector
+	public partial class ComboBox : Selector
 	{
 		public static DependencyProperty IsDropDownOpenProperty { get; } = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(ComboBox), new PropertyMetadata(false));
 		public static DependencyProperty PlaceholderTextProperty { get; } = DependencyProperty.Register("PlaceholderText", typeof(string), typeof(ComboBox), new PropertyMetadata(""));
@@ -492,5 +492,5 @@ namespace Windows.UI.Xaml.Controls
 		internal bool ShowsItemsInline => false;
 	}
 
-	public class ComboBoxItem : SelectorItem { }
+	public partial class ComboBoxItem : SelectorItem { }
 }

@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Controls
 	public enum CandidateWindowAlignment { Default, BottomEdge }
 	public enum IncrementalLoadingTrigger { None, Edge }
 
-	public class Control : FrameworkElement
+	public partial class Control : FrameworkElement
 	{
 		public static DependencyProperty TemplateProperty { get; } = DependencyProperty.Register("Template", typeof(ControlTemplate), typeof(Control), new PropertyMetadata(null));
 		public static DependencyProperty ForegroundProperty { get; } = DependencyProperty.Register("Foreground", typeof(Brush), typeof(Control), new PropertyMetadata(null));
@@ -155,7 +155,7 @@ namespace Windows.UI.Xaml.Controls
 		public bool Focus(FocusState value) => true;
 	}
 
-	public class ContentControl : Control
+	public partial class ContentControl : Control
 	{
 		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(object), typeof(ContentControl), new PropertyMetadata(null));
 		public static DependencyProperty ContentTemplateProperty { get; } = DependencyProperty.Register("ContentTemplate", typeof(DataTemplate), typeof(ContentControl), new PropertyMetadata(null));
@@ -215,7 +215,7 @@ namespace Windows.UI.Xaml.Controls
 		internal override string DisplayText => Template == null && !(Content is UIElement) && ContentTemplate == null ? Content?.ToString() : null;
 	}
 
-	public class UserControl : Control
+	public partial class UserControl : Control
 	{
 		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(UserControl), new PropertyMetadata(null));
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
@@ -238,7 +238,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class ContentPresenter : FrameworkElement
+	public partial class ContentPresenter : FrameworkElement
 	{
 		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(object), typeof(ContentPresenter), new PropertyMetadata(null));
 		public static DependencyProperty ContentTemplateProperty { get; } = DependencyProperty.Register("ContentTemplate", typeof(DataTemplate), typeof(ContentPresenter), new PropertyMetadata(null));
@@ -321,7 +321,7 @@ namespace Windows.UI.Xaml.Controls
 		internal override string DisplayText => _contentRoot == null ? Content?.ToString() : null;
 	}
 
-	public class Panel : FrameworkElement
+	public partial class Panel : FrameworkElement
 	{
 		public Panel() { Children = new UIElementCollection(this); }
 		public UIElementCollection Children { get; }
@@ -330,7 +330,7 @@ namespace Windows.UI.Xaml.Controls
 		internal override void DetachChildLink(UIElement child) => Children.RemoveSilently(child);
 	}
 
-	public sealed class UIElementCollection : IList<UIElement>
+	public sealed partial class UIElementCollection : IList<UIElement>
 	{
 		private readonly List<UIElement> _items = new List<UIElement>();
 		private readonly UIElement _owner;
@@ -380,7 +380,7 @@ namespace Windows.UI.Xaml.Controls
 		global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => _items.GetEnumerator();
 	}
 
-	public class RowDefinition : DependencyObject
+	public partial class RowDefinition : DependencyObject
 	{
 		public static DependencyProperty HeightProperty { get; } = DependencyProperty.Register("Height", typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
 		public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
@@ -389,7 +389,7 @@ namespace Windows.UI.Xaml.Controls
 		public double ActualHeight => 0;
 	}
 
-	public class ColumnDefinition : DependencyObject
+	public partial class ColumnDefinition : DependencyObject
 	{
 		public static DependencyProperty WidthProperty { get; } = DependencyProperty.Register("Width", typeof(GridLength), typeof(ColumnDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
 		public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
@@ -398,7 +398,7 @@ namespace Windows.UI.Xaml.Controls
 		public double ActualWidth => 0;
 	}
 
-	public class Grid : Panel
+	public partial class Grid : Panel
 	{
 		public static DependencyProperty RowProperty { get; } = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), new PropertyMetadata(0));
 		public static DependencyProperty ColumnProperty { get; } = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
@@ -424,7 +424,7 @@ namespace Windows.UI.Xaml.Controls
 		public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty);
 	}
 
-	public class StackPanel : Panel
+	public partial class StackPanel : Panel
 	{
 		public static DependencyProperty OrientationProperty { get; } = DependencyProperty.Register("Orientation", typeof(Orientation), typeof(StackPanel), new PropertyMetadata(Orientation.Vertical));
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
@@ -432,15 +432,15 @@ namespace Windows.UI.Xaml.Controls
 		public Thickness Padding { get; set; }
 	}
 
-	public class Canvas : Panel { }
-	public class VirtualizingPanel : Panel { }
-	public class ItemsStackPanel : Panel
+	public partial class Canvas : Panel { }
+	public partial class VirtualizingPanel : Panel { }
+	public partial class ItemsStackPanel : Panel
 	{
 		public Orientation Orientation { get; set; }
 	}
-	public class ItemsWrapGrid : Panel { }
+	public partial class ItemsWrapGrid : Panel { }
 
-	public class Border : FrameworkElement
+	public partial class Border : FrameworkElement
 	{
 		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register("Child", typeof(UIElement), typeof(Border), new PropertyMetadata(null));
 		public static DependencyProperty BorderBrushProperty { get; } = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Border), new PropertyMetadata(null));
@@ -472,14 +472,14 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class Viewbox : Border
+	public partial class Viewbox : Border
 	{
 		public Stretch Stretch { get; set; }
 		public StretchDirection StretchDirection { get; set; }
 	}
 	public enum StretchDirection { UpOnly, DownOnly, Both }
 
-	public class ScrollViewer : ContentControl
+	public partial class ScrollViewer : ContentControl
 	{
 		public static DependencyProperty HorizontalScrollBarVisibilityProperty { get; } = DependencyProperty.RegisterAttached("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Disabled));
 		public static DependencyProperty VerticalScrollBarVisibilityProperty { get; } = DependencyProperty.RegisterAttached("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Visible));
@@ -500,7 +500,7 @@ namespace Windows.UI.Xaml.Controls
 		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor) => true;
 	}
 
-	public class TextBlock : FrameworkElement
+	public partial class TextBlock : FrameworkElement
 	{
 		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new PropertyMetadata(""));
 		public static DependencyProperty ForegroundProperty { get; } = DependencyProperty.Register("Foreground", typeof(Brush), typeof(TextBlock), new PropertyMetadata(null));
@@ -534,20 +534,20 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public enum OpticalMarginAlignment { None, TrimSideBearings }
 
-	public class TextBox : Control
+	public partial class TextBox : Control
 	{
 		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register("Text", typeof(string), typeof(TextBox), new PropertyMetadata(""));
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		internal override string DisplayText => Text;
 	}
 
-	public class IconElement : FrameworkElement
+	public partial class IconElement : FrameworkElement
 	{
 		public static DependencyProperty ForegroundProperty { get; } = DependencyProperty.Register("Foreground", typeof(Brush), typeof(IconElement), new PropertyMetadata(null));
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
 	}
 
-	public class FontIcon : IconElement
+	public partial class FontIcon : IconElement
 	{
 		public static DependencyProperty GlyphProperty { get; } = DependencyProperty.Register("Glyph", typeof(string), typeof(FontIcon), new PropertyMetadata(""));
 		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register("FontSize", typeof(double), typeof(FontIcon), new PropertyMetadata(20d));
@@ -562,13 +562,13 @@ namespace Windows.UI.Xaml.Controls
 		internal override string DisplayText => Glyph;
 	}
 
-	public class PathIcon : IconElement
+	public partial class PathIcon : IconElement
 	{
 		public static DependencyProperty DataProperty { get; } = DependencyProperty.Register("Data", typeof(Geometry), typeof(PathIcon), new PropertyMetadata(null));
 		public Geometry Data { get => (Geometry)GetValue(DataProperty); set => SetValue(DataProperty, value); }
 	}
 
-	public class SymbolIcon : IconElement { }
+	public partial class SymbolIcon : IconElement { }
 }
 
 namespace Windows.UI.Xaml

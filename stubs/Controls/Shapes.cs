@@ -4,7 +4,7 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI.Xaml.Shapes
 {
-	public class Shape : FrameworkElement
+	public partial class Shape : FrameworkElement
 	{
 		public static DependencyProperty FillProperty { get; } = DependencyProperty.Register("Fill", typeof(Brush), typeof(Shape), new PropertyMetadata(null));
 		public static DependencyProperty StrokeProperty { get; } = DependencyProperty.Register("Stroke", typeof(Brush), typeof(Shape), new PropertyMetadata(null));
@@ -14,19 +14,19 @@ namespace Windows.UI.Xaml.Shapes
 		public double StrokeThickness { get => (double)GetValue(StrokeThicknessProperty); set => SetValue(StrokeThicknessProperty, value); }
 	}
 
-	public class Rectangle : Shape { }
+	public partial class Rectangle : Shape { }
 }
 
 namespace Windows.UI.Xaml.Controls
 {
-	public sealed class CalendarDatePickerDateChangedEventArgs
+	public sealed partial class CalendarDatePickerDateChangedEventArgs
 	{
 		internal CalendarDatePickerDateChangedEventArgs(DateTimeOffset? oldDate, DateTimeOffset? newDate) { OldDate = oldDate; NewDate = newDate; }
 		public DateTimeOffset? NewDate { get; }
 		public DateTimeOffset? OldDate { get; }
 	}
 
-	public class CalendarDatePicker : Control
+	public partial class CalendarDatePicker : Control
 	{
 		public static DependencyProperty DateProperty { get; } = DependencyProperty.Register("Date", typeof(DateTimeOffset?), typeof(CalendarDatePicker), new PropertyMetadata(null));
 		public static DependencyProperty CalendarViewStyleProperty { get; } = DependencyProperty.Register("CalendarViewStyle", typeof(Style), typeof(CalendarDatePicker), new PropertyMetadata(null));
@@ -52,5 +52,5 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class CalendarView : Control { }
+	public partial class CalendarView : Control { }
 }

@@ -16,7 +16,7 @@ namespace Uno.UI.Runtime.Skia
 	/// Starts the app and reads one command a line: click NAME, item NAME INDEX, select NAME INDEX,
 	/// date NAME YYYY-MM-DD, key KEY [ctrl] [shift], char C, size W H, dump, exit.
 	/// </summary>
-	public class GtkHost
+	public partial class GtkHost
 	{
 		private readonly Func<Application> _appBuilder;
 

@@ -8,7 +8,7 @@ using System.Reflection;
 
 namespace Windows.UI.Xaml
 {
-	public class PropertyPath : DependencyObject
+	public partial class PropertyPath : DependencyObject
 	{
 		public PropertyPath(string path) { Path = path ?? ""; }
 		public string Path { get; }
@@ -30,14 +30,14 @@ namespace Windows.UI.Xaml.Data
 		object ConvertBack(object value, Type targetType, object parameter, string language);
 	}
 
-	public class RelativeSource : DependencyObject
+	public partial class RelativeSource : DependencyObject
 	{
 		public RelativeSource() { }
 		public RelativeSource(RelativeSourceMode mode) { Mode = mode; }
 		public RelativeSourceMode Mode { get; set; }
 	}
 
-	public class BindingBase : DependencyObject
+	public partial class BindingBase : DependencyObject
 	{
 		public BindingBase() { }
 		public static DependencyProperty DataContextProperty => FrameworkElement.DataContextProperty;
@@ -45,7 +45,7 @@ namespace Windows.UI.Xaml.Data
 		public bool IsStoreInitialized => true;
 	}
 
-	public class Binding : BindingBase
+	public partial class Binding : BindingBase
 	{
 		public PropertyPath Path { get; set; }
 		public BindingMode Mode { get; set; } = BindingMode.OneWay;
@@ -66,7 +66,7 @@ namespace Windows.UI.Xaml.Data
 		internal string[] XBindPaths;
 	}
 
-	public class ElementNameSubject
+	public partial class ElementNameSubject
 	{
 		public ElementNameSubject() { }
 		public ElementNameSubject(bool isRuntimeBound, string name) { Name = name; }
@@ -81,7 +81,7 @@ namespace Windows.UI.Xaml.Data
 	}
 
 	/// <summary>One live binding on a target property: resolves its source, walks the path and keeps both ends in step.</summary>
-	public sealed class BindingExpression
+	public sealed partial class BindingExpression
 	{
 		private readonly DependencyObject _target;
 		private readonly DependencyProperty _property;
@@ -376,7 +376,7 @@ namespace Windows.UI.Xaml.Data
 
 namespace Windows.UI.Xaml.Markup
 {
-	public static class XamlBindingHelper
+	public static partial class XamlBindingHelper
 	{
 		/// <summary>Converts markup values (mostly strings) to a property's type.</summary>
 		public static object ConvertValue(Type type, object value)

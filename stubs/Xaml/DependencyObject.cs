@@ -8,7 +8,7 @@ namespace Windows.UI.Xaml
 	public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
 	public delegate void DependencyPropertyChangedCallback(DependencyObject sender, DependencyProperty dp);
 
-	public class PropertyMetadata
+	public partial class PropertyMetadata
 	{
 		public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
 		public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) { DefaultValue = defaultValue; PropertyChangedCallback = propertyChangedCallback; }
@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml
 		public PropertyChangedCallback PropertyChangedCallback { get; }
 	}
 
-	public sealed class DependencyPropertyChangedEventArgs : EventArgs
+	public sealed partial class DependencyPropertyChangedEventArgs : EventArgs
 	{
 		internal DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue) { Property = property; OldValue = oldValue; NewValue = newValue; }
 		public DependencyProperty Property { get; }
@@ -24,7 +24,7 @@ namespace Windows.UI.Xaml
 		public object NewValue { get; }
 	}
 
-	public sealed class DependencyProperty
+	public sealed partial class DependencyProperty
 	{
 		private static readonly List<DependencyProperty> _all = new List<DependencyProperty>();
 		public static object UnsetValue { get; } = new object();
@@ -221,7 +221,7 @@ namespace Windows.UI.Xaml
 		internal readonly Dictionary<string, object> Extras = new Dictionary<string, object>();
 	}
 
-	public class DependencyObjectCollection<T> : DependencyObject, IList<T>
+	public partial class DependencyObjectCollection<T> : DependencyObject, IList<T>
 	{
 		private readonly List<T> _items = new List<T>();
 		public T this[int index] { get => _items[index]; set => _items[index] = value; }

@@ -13,8 +13,8 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public enum AutomationHeadingLevel { None, Level1, Level2, Level3, Level4, Level5, Level6, Level7, Level8, Level9 }
 	public enum AutomationLandmarkType { None, Custom, Form, Main, Navigation, Search }
 	public enum AutomationLiveSetting { Off, Polite, Assertive }
-	public class AutomationPeer : DependencyObject { }
-	public class FrameworkElementAutomationPeer : AutomationPeer
+	public partial class AutomationPeer : DependencyObject { }
+	public partial class FrameworkElementAutomationPeer : AutomationPeer
 	{
 		public FrameworkElementAutomationPeer(FrameworkElement owner) { Owner = owner; }
 		public UIElement Owner { get; }
@@ -25,7 +25,7 @@ namespace Windows.UI.Xaml.Automation
 {
 	using Windows.UI.Xaml.Automation.Peers;
 
-	public sealed class AutomationProperties
+	public sealed partial class AutomationProperties
 	{
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 		public static DependencyProperty AutomationIdProperty { get; } = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
@@ -56,7 +56,7 @@ namespace Windows.UI.Xaml.Input
 	{
 		bool Handled { get; set; }
 	}
-	public class KeyRoutedEventArgs : RoutedEventArgs, IHandledEventArgs
+	public partial class KeyRoutedEventArgs : RoutedEventArgs, IHandledEventArgs
 	{
 		public Windows.System.VirtualKey Key { get; internal set; }
 		public bool Handled { get; set; }
@@ -79,7 +79,7 @@ namespace Windows.System
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-	public class Timeline : DependencyObject
+	public partial class Timeline : DependencyObject
 	{
 		public Duration Duration { get; set; }
 		public TimeSpan? BeginTime { get; set; }
@@ -88,10 +88,10 @@ namespace Windows.UI.Xaml.Media.Animation
 		internal void RaiseCompleted() => Completed?.Invoke(this, null);
 	}
 
-	public sealed class TimelineCollection : List<Timeline> { }
+	public sealed partial class TimelineCollection : List<Timeline> { }
 
 	/// <summary>Headless: an animation has no duration, so Begin completes at once.</summary>
-	public sealed class Storyboard : Timeline
+	public sealed partial class Storyboard : Timeline
 	{
 		public static DependencyProperty TargetNameProperty { get; } = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 		public static DependencyProperty TargetPropertyProperty { get; } = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
@@ -111,13 +111,13 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
 	}
 
-	public class ThemeAnimation : Timeline
+	public partial class ThemeAnimation : Timeline
 	{
 		public string TargetName { get; set; }
 	}
-	public sealed class PointerDownThemeAnimation : ThemeAnimation { }
-	public sealed class PointerUpThemeAnimation : ThemeAnimation { }
-	public sealed class SplitOpenThemeAnimation : ThemeAnimation
+	public sealed partial class PointerDownThemeAnimation : ThemeAnimation { }
+	public sealed partial class PointerUpThemeAnimation : ThemeAnimation { }
+	public sealed partial class SplitOpenThemeAnimation : ThemeAnimation
 	{
 		public string OpenedTargetName { get; set; }
 		public string ClosedTargetName { get; set; }
@@ -128,7 +128,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		public double ContentTranslationOffset { get; set; }
 		public AnimationDirection ContentTranslationDirection { get; set; }
 	}
-	public sealed class SplitCloseThemeAnimation : ThemeAnimation
+	public sealed partial class SplitCloseThemeAnimation : ThemeAnimation
 	{
 		public string OpenedTargetName { get; set; }
 		public string ClosedTargetName { get; set; }
@@ -140,48 +140,48 @@ namespace Windows.UI.Xaml.Media.Animation
 		public AnimationDirection ContentTranslationDirection { get; set; }
 	}
 	public enum AnimationDirection { Left, Top, Right, Bottom }
-	public class DoubleAnimation : Timeline
+	public partial class DoubleAnimation : Timeline
 	{
 		public double? To { get; set; }
 		public double? From { get; set; }
 	}
-	public class ObjectAnimationUsingKeyFrames : Timeline
+	public partial class ObjectAnimationUsingKeyFrames : Timeline
 	{
 		public IList<ObjectKeyFrame> KeyFrames { get; } = new List<ObjectKeyFrame>();
 	}
-	public class ObjectKeyFrame : DependencyObject
+	public partial class ObjectKeyFrame : DependencyObject
 	{
 		public object Value { get; set; }
 		public KeyTime KeyTime { get; set; }
 	}
-	public sealed class DiscreteObjectKeyFrame : ObjectKeyFrame { }
+	public sealed partial class DiscreteObjectKeyFrame : ObjectKeyFrame { }
 	public struct KeyTime
 	{
 		public TimeSpan TimeSpan { get; set; }
 		public static implicit operator KeyTime(TimeSpan timeSpan) => new KeyTime { TimeSpan = timeSpan };
 	}
-	public class Transition : DependencyObject { }
-	public sealed class TransitionCollection : List<Transition> { }
-	public sealed class ContentThemeTransition : Transition { }
-	public sealed class EntranceThemeTransition : Transition { }
-	public sealed class AddDeleteThemeTransition : Transition { }
+	public partial class Transition : DependencyObject { }
+	public sealed partial class TransitionCollection : List<Transition> { }
+	public sealed partial class ContentThemeTransition : Transition { }
+	public sealed partial class EntranceThemeTransition : Transition { }
+	public sealed partial class AddDeleteThemeTransition : Transition { }
 }
 
 namespace Windows.UI.Xaml.Markup
 {
 	/// <summary>Holds a generated component, strongly or weakly.</summary>
-	public sealed class ComponentHolder
+	public sealed partial class ComponentHolder
 	{
 		public ComponentHolder(bool isWeak = false, bool isWrapped = false, bool isStrongRef = false) { }
 		public object Instance { get; set; }
 	}
 
-	public sealed class XamlParseException : Exception
+	public sealed partial class XamlParseException : Exception
 	{
 		public XamlParseException(string message) : base(message) { }
 	}
 
-	public static class XamlReader
+	public static partial class XamlReader
 	{
 		public static object Load(string xaml) => throw new NotSupportedException("XAML is not parsed headless");
 	}
@@ -191,7 +191,7 @@ namespace Uno.UI.Xaml
 {
 	[Flags]
 	public enum RoutedEventFlag : long { None = 0 }
-	public static class UIElementGeneratedProxy
+	public static partial class UIElementGeneratedProxy
 	{
 		public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, RoutedEventFlag flags) => flags;
 	}
@@ -203,7 +203,7 @@ namespace Uno.UI.DataBinding
 	{
 		ManagedWeakReference WeakReference { get; }
 	}
-	public sealed class ManagedWeakReference
+	public sealed partial class ManagedWeakReference
 	{
 		private readonly WeakReference _reference;
 		public ManagedWeakReference(object target) { _reference = new WeakReference(target); }
@@ -224,7 +224,7 @@ namespace Windows.UI.Xaml
 namespace Windows.ApplicationModel.Activation
 {
 	public enum ApplicationExecutionState { NotRunning, Running, Suspended, Terminated, ClosedByUser }
-	public sealed class LaunchActivatedEventArgs
+	public sealed partial class LaunchActivatedEventArgs
 	{
 		public string Arguments { get; } = "";
 		public ApplicationExecutionState PreviousExecutionState => ApplicationExecutionState.NotRunning;
@@ -234,7 +234,7 @@ namespace Windows.ApplicationModel.Activation
 namespace Windows.ApplicationModel.Resources
 {
 	/// <summary>Reads the app's strings from Strings/en-US/NAME.resw beside the program (the .resw XML form).</summary>
-	public sealed class ResourceLoader
+	public sealed partial class ResourceLoader
 	{
 		private static readonly Dictionary<string, ResourceLoader> _loaders = new Dictionary<string, ResourceLoader>();
 		private readonly Dictionary<string, string> _strings = new Dictionary<string, string>();
@@ -281,13 +281,13 @@ namespace Windows.ApplicationModel.Resources
 namespace Windows.UI.Xaml.Automation.Peers
 {
 	/// <summary>Presses a button as a user would (used by keyboard shortcuts).</summary>
-	public class ButtonAutomationPeer : FrameworkElementAutomationPeer
+	public partial class ButtonAutomationPeer : FrameworkElementAutomationPeer
 	{
 		public ButtonAutomationPeer(Windows.UI.Xaml.Controls.Button owner) : base(owner) { }
 		public void Invoke() => ((Windows.UI.Xaml.Controls.Primitives.ButtonBase)Owner).PerformClick();
 	}
 
-	public class ToggleButtonAutomationPeer : FrameworkElementAutomationPeer
+	public partial class ToggleButtonAutomationPeer : FrameworkElementAutomationPeer
 	{
 		public ToggleButtonAutomationPeer(Windows.UI.Xaml.Controls.Primitives.ToggleButton owner) : base(owner) { }
 		public void Toggle() => ((Windows.UI.Xaml.Controls.Primitives.ButtonBase)Owner).PerformClick();
@@ -296,7 +296,7 @@ namespace Windows.UI.Xaml.Automation.Peers
 
 namespace Windows.UI.Xaml.Media
 {
-	public static class VisualTreeHelper
+	public static partial class VisualTreeHelper
 	{
 		public static DependencyObject GetParent(DependencyObject reference) => (reference as UIElement)?.VisualParent;
 		public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.GetChildren().Count() ?? 0;

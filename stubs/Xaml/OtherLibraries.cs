@@ -1,7 +1,7 @@
 // Stand-in for the framework's other libraries: their generated resource entry points, which register nothing headless.
 namespace SkiaSharp.Views.UWP
 {
-	public static class GlobalStaticResources
+	public static partial class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
@@ -10,7 +10,7 @@ namespace SkiaSharp.Views.UWP
 }
 namespace SkiaSharp.Views.Windows
 {
-	public static class GlobalStaticResources
+	public static partial class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
@@ -19,7 +19,7 @@ namespace SkiaSharp.Views.Windows
 }
 namespace Uno.UI
 {
-	public static class GlobalStaticResources
+	public static partial class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
@@ -28,7 +28,7 @@ namespace Uno.UI
 }
 namespace Uno.UI.Toolkit
 {
-	public static class GlobalStaticResources
+	public static partial class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
@@ -37,7 +37,7 @@ namespace Uno.UI.Toolkit
 }
 namespace Uno.WinUI.Graphics2DSK
 {
-	public static class GlobalStaticResources
+	public static partial class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }

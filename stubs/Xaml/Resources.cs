@@ -8,7 +8,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Windows.UI.Xaml
 {
-	public class ResourceDictionary : DependencyObject, IDictionary<object, object>
+	public partial class ResourceDictionary : DependencyObject, IDictionary<object, object>
 	{
 		private readonly Dictionary<object, object> _items = new Dictionary<object, object>();
 		public ResourceDictionary() { }
@@ -85,13 +85,13 @@ namespace Windows.UI.Xaml
 
 namespace Uno.UI.Xaml
 {
-	public class XamlParseContext
+	public partial class XamlParseContext
 	{
 		public string AssemblyName { get; set; }
 	}
 
 	/// <summary>A lazily built resource: the builder runs on first lookup.</summary>
-	public sealed class WeakResourceInitializer
+	public sealed partial class WeakResourceInitializer
 	{
 		private readonly object _owner;
 		private readonly Func<object, object> _builder;
@@ -107,14 +107,14 @@ namespace Uno.UI
 		ResourceDictionary GetResourceDictionary();
 	}
 
-	public static class ResourceResolver
+	public static partial class ResourceResolver
 	{
 		internal static readonly Dictionary<string, Func<ResourceDictionary>> BySource = new Dictionary<string, Func<ResourceDictionary>>();
 		public static void RegisterResourceDictionaryBySource(string uri, Uno.UI.Xaml.XamlParseContext context, Func<ResourceDictionary> dictionary) => BySource[uri] = dictionary;
 		public static void RegisterResourceDictionaryBySource(string uri, Uno.UI.Xaml.XamlParseContext context, Func<ResourceDictionary> dictionary, string filePath) => BySource[uri] = dictionary;
 	}
 
-	public sealed class ResourceResolverSingleton
+	public sealed partial class ResourceResolverSingleton
 	{
 		public static ResourceResolverSingleton Instance { get; } = new ResourceResolverSingleton();
 
@@ -174,7 +174,7 @@ namespace Uno.UI
 		}
 	}
 
-	public static class FrameworkElementHelper
+	public static partial class FrameworkElementHelper
 	{
 		public static void SetBaseUri(FrameworkElement element, string uri) { }
 		public static void AddObjectReference(DependencyObject target, object reference) => target.Extras["ref:" + reference.GetHashCode()] = reference;
@@ -183,7 +183,7 @@ namespace Uno.UI
 
 namespace Uno.UI.Helpers.Xaml
 {
-	public static class SetterHelper
+	public static partial class SetterHelper
 	{
 		public static Setter GetPropertySetterWithResourceValue(DependencyProperty property, object key, Uno.UI.Xaml.XamlParseContext context, object defaultValue)
 			=> new Setter(property, Uno.UI.ResourceResolverSingleton.TryResolve(null, key, out var value) ? value : defaultValue);
@@ -191,14 +191,14 @@ namespace Uno.UI.Helpers.Xaml
 			=> GetPropertySetterWithResourceValue(property, key, (Uno.UI.Xaml.XamlParseContext)null, defaultValue);
 	}
 
-	public static class SetterExtensions
+	public static partial class SetterExtensions
 	{
 		/// <summary>Theme changes do not happen headless, so the value resolved when the setter was built stays.</summary>
 		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string resourceKey, Uno.UI.Xaml.XamlParseContext context, bool isThemeResourceExtension, bool isHotReloadSupported) => setter;
 		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string resourceKey, object context, bool isThemeResourceExtension, bool isHotReloadSupported) => setter;
 	}
 
-	public static class ApplyExtensions
+	public static partial class ApplyExtensions
 	{
 		public delegate Binding BindingApplyHandler(Binding binding);
 		public static T GenericApply<T>(T instance, Action<T> apply)
@@ -216,7 +216,7 @@ namespace Uno.UI.Helpers.Xaml
 
 namespace Uno.UI.Xaml
 {
-	public static class BindingHelper
+	public static partial class BindingHelper
 	{
 		public static Binding SetBindingXBindProvider(Binding binding, object compiledSource, Func<object, (bool, object)> getter, Action<object, object> setter, string[] propertyPaths)
 		{

@@ -9,16 +9,16 @@ namespace Windows.UI.Xaml
 {
 	public delegate UIElement FrameworkTemplateBuilder(object owner);
 
-	public class SetterBase : DependencyObject
+	public partial class SetterBase : DependencyObject
 	{
 		public bool IsSealed { get; internal set; }
 	}
 
-	public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
+	public sealed partial class SetterBaseCollection : DependencyObjectCollection<SetterBase>
 	{
 	}
 
-	public sealed class TargetPropertyPath
+	public sealed partial class TargetPropertyPath
 	{
 		public TargetPropertyPath() { }
 		public TargetPropertyPath(object target, PropertyPath path) { Target = target; Path = path; }
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public sealed class Setter : SetterBase
+	public sealed partial class Setter : SetterBase
 	{
 		private readonly object _owner;
 		private readonly Func<object, object> _factory;
@@ -127,7 +127,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class Style : DependencyObject
+	public partial class Style : DependencyObject
 	{
 		public Style() { }
 		public Style(Type targetType) { TargetType = targetType; }
@@ -148,7 +148,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class FrameworkTemplate : DependencyObject
+	public partial class FrameworkTemplate : DependencyObject
 	{
 		private readonly object _owner;
 		private readonly Func<object, UIElement> _builder;
@@ -157,7 +157,7 @@ namespace Windows.UI.Xaml
 		internal UIElement Build() => _builder?.Invoke(_owner);
 	}
 
-	public class DataTemplate : FrameworkTemplate
+	public partial class DataTemplate : FrameworkTemplate
 	{
 		public DataTemplate() { }
 		public DataTemplate(Func<UIElement> builder) : base(null, _ => builder()) { }
@@ -165,7 +165,7 @@ namespace Windows.UI.Xaml
 		public DependencyObject LoadContent() => Build();
 	}
 
-	public class VisualTransition : DependencyObject
+	public partial class VisualTransition : DependencyObject
 	{
 		public string From { get; set; }
 		public string To { get; set; }
@@ -174,19 +174,19 @@ namespace Windows.UI.Xaml
 		internal Action LazyBuilder;
 	}
 
-	public class StateTriggerBase : DependencyObject
+	public partial class StateTriggerBase : DependencyObject
 	{
 		internal virtual bool IsActive(double width, double height) => false;
 		internal virtual double Specificity => 0;
 	}
 
-	public class StateTrigger : StateTriggerBase
+	public partial class StateTrigger : StateTriggerBase
 	{
 		public bool IsActive2 { get; set; }
 		internal override bool IsActive(double width, double height) => IsActive2;
 	}
 
-	public class AdaptiveTrigger : StateTriggerBase
+	public partial class AdaptiveTrigger : StateTriggerBase
 	{
 		public static DependencyProperty MinWindowWidthProperty { get; } = DependencyProperty.Register("MinWindowWidth", typeof(double), typeof(AdaptiveTrigger), new PropertyMetadata(0d));
 		public static DependencyProperty MinWindowHeightProperty { get; } = DependencyProperty.Register("MinWindowHeight", typeof(double), typeof(AdaptiveTrigger), new PropertyMetadata(0d));
@@ -196,7 +196,7 @@ namespace Windows.UI.Xaml
 		internal override double Specificity => MinWindowWidth * 100000 + MinWindowHeight;
 	}
 
-	public class VisualState : DependencyObject
+	public partial class VisualState : DependencyObject
 	{
 		public string Name { get; set; }
 		public SetterBaseCollection Setters { get; } = new SetterBaseCollection();
@@ -211,14 +211,14 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class VisualStateChangedEventArgs : EventArgs
+	public partial class VisualStateChangedEventArgs : EventArgs
 	{
 		public VisualState OldState { get; set; }
 		public VisualState NewState { get; set; }
 		public Controls.Control Control { get; set; }
 	}
 
-	public sealed class VisualStateGroup : DependencyObject
+	public sealed partial class VisualStateGroup : DependencyObject
 	{
 		private readonly List<Action> _undo = new List<Action>();
 		public string Name { get; set; }
@@ -270,7 +270,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class VisualStateManager : DependencyObject
+	public partial class VisualStateManager : DependencyObject
 	{
 		private const string GroupsKey = "vsm:groups";
 
@@ -322,7 +322,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public sealed class ElementStub : FrameworkElement
+	public sealed partial class ElementStub : FrameworkElement
 	{
 		private readonly Func<UIElement> _builder;
 		public ElementStub() { }
@@ -367,7 +367,7 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Controls
 {
-	public class ControlTemplate : FrameworkTemplate
+	public partial class ControlTemplate : FrameworkTemplate
 	{
 		public ControlTemplate() { }
 		public ControlTemplate(Func<UIElement> builder) : base(null, _ => builder()) { }
@@ -375,14 +375,14 @@ namespace Windows.UI.Xaml.Controls
 		public Type TargetType { get; set; }
 	}
 
-	public class ItemsPanelTemplate : FrameworkTemplate
+	public partial class ItemsPanelTemplate : FrameworkTemplate
 	{
 		public ItemsPanelTemplate() { }
 		public ItemsPanelTemplate(Func<UIElement> builder) : base(null, _ => builder()) { }
 		public ItemsPanelTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, o => builder(o)) { }
 	}
 
-	public class DataTemplateSelector
+	public partial class DataTemplateSelector
 	{
 		public DataTemplateSelector() { }
 		public DataTemplate SelectTemplate(object item) => SelectTemplateCore(item);
@@ -396,7 +396,7 @@ namespace Uno.UI.Helpers
 {
 	using Windows.UI.Xaml;
 
-	public static class MarkupHelper
+	public static partial class MarkupHelper
 	{
 		public static void SetVisualStateLazy(VisualState target, Action builder) => target.LazyBuilder = builder;
 		public static void SetVisualTransitionLazy(VisualTransition target, Action builder) => target.LazyBuilder = builder;

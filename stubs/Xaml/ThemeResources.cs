@@ -6,7 +6,7 @@ using Windows.UI.Xaml.Media;
 namespace Windows.UI.Xaml
 {
 	/// <summary>The theme keys that the app's styles read and do not define themselves.</summary>
-	internal static class ThemeResources
+	internal static partial class ThemeResources
 	{
 		internal static readonly ResourceDictionary Dictionary = Build();
 

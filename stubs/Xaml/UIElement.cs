@@ -23,7 +23,7 @@ namespace Windows.UI.Xaml
 	public enum GridUnitType { Auto, Pixel, Star }
 	public enum DurationType { Automatic, TimeSpan, Forever }
 
-	public class RoutedEventArgs : EventArgs
+	public partial class RoutedEventArgs : EventArgs
 	{
 		public RoutedEventArgs() { }
 		public object OriginalSource { get; internal set; }
@@ -31,14 +31,14 @@ namespace Windows.UI.Xaml
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 	public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-	public class SizeChangedEventArgs : RoutedEventArgs
+	public partial class SizeChangedEventArgs : RoutedEventArgs
 	{
 		public Size NewSize { get; internal set; }
 		public Size PreviousSize { get; internal set; }
 	}
 
 	/// <summary>An event raised on an element and then on each ancestor (bubbling).</summary>
-	public sealed class RoutedEvent
+	public sealed partial class RoutedEvent
 	{
 		public RoutedEvent(string name) { Name = name; }
 		public string Name { get; }
@@ -194,7 +194,7 @@ namespace Windows.UI.Xaml
 		public void StartBringIntoView() { }
 	}
 
-	public sealed class NameScope
+	public sealed partial class NameScope
 	{
 		private readonly Dictionary<string, object> _names = new Dictionary<string, object>();
 		public NameScope() { }
@@ -219,7 +219,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class FrameworkElement : UIElement
+	public partial class FrameworkElement : UIElement
 	{
 		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register("DataContext", typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static DependencyProperty StyleProperty { get; } = DependencyProperty.Register("Style", typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null));
@@ -420,7 +420,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public sealed class DataContextChangedEventArgs
+	public sealed partial class DataContextChangedEventArgs
 	{
 		internal DataContextChangedEventArgs(object newValue) { NewValue = newValue; }
 		public object NewValue { get; }

@@ -40,13 +40,13 @@ namespace Windows.UI
 		public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
 	}
 
-	public static class ColorHelper
+	public static partial class ColorHelper
 	{
 		public static Color FromArgb(byte a, byte r, byte g, byte b) => Color.FromArgb(a, r, g, b);
 		public static Color FromARGB(byte a, byte r, byte g, byte b) => Color.FromArgb(a, r, g, b);
 	}
 
-	public static class Colors
+	public static partial class Colors
 	{
 		public static Color Transparent => Color.FromArgb(0, 255, 255, 255);
 		public static Color White => Color.FromArgb(255, 255, 255, 255);
@@ -66,7 +66,7 @@ namespace Windows.UI.Text
 	{
 		public ushort Weight;
 	}
-	public static class FontWeights
+	public static partial class FontWeights
 	{
 		public static FontWeight Light => new FontWeight { Weight = 300 };
 		public static FontWeight Normal => new FontWeight { Weight = 400 };
@@ -132,12 +132,12 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Media
 {
-	public class Brush : DependencyObject
+	public partial class Brush : DependencyObject
 	{
 		public double Opacity { get; set; } = 1;
 	}
 
-	public class SolidColorBrush : Brush
+	public partial class SolidColorBrush : Brush
 	{
 		public static DependencyProperty ColorProperty { get; } = DependencyProperty.Register("Color", typeof(Windows.UI.Color), typeof(SolidColorBrush), new PropertyMetadata(default(Windows.UI.Color)));
 		public SolidColorBrush() { }
@@ -145,37 +145,37 @@ namespace Windows.UI.Xaml.Media
 		public Windows.UI.Color Color { get => (Windows.UI.Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
 	}
 
-	public class AcrylicBrush : SolidColorBrush
+	public partial class AcrylicBrush : SolidColorBrush
 	{
 		public Windows.UI.Color TintColor { get; set; }
 		public double TintOpacity { get; set; }
 		public Windows.UI.Color FallbackColor { get; set; }
 	}
 
-	public class FontFamily
+	public partial class FontFamily
 	{
 		public FontFamily(string familyName) { Source = familyName; }
 		public string Source { get; }
 		public static FontFamily XamlAutoFontFamily => new FontFamily("Segoe UI");
 	}
 
-	public class Transform : DependencyObject { }
-	public class TranslateTransform : Transform
+	public partial class Transform : DependencyObject { }
+	public partial class TranslateTransform : Transform
 	{
 		public double X { get; set; }
 		public double Y { get; set; }
 	}
-	public class ScaleTransform : Transform
+	public partial class ScaleTransform : Transform
 	{
 		public double ScaleX { get; set; } = 1;
 		public double ScaleY { get; set; } = 1;
 	}
-	public class Geometry : DependencyObject { }
-	public class RectangleGeometry : Geometry { }
+	public partial class Geometry : DependencyObject { }
+	public partial class RectangleGeometry : Geometry { }
 	public enum Stretch { None, Fill, Uniform, UniformToFill }
 
 	public enum RevealBrushState { Normal, PointerOver, Pressed }
-	public class RevealBrush : Brush
+	public partial class RevealBrush : Brush
 	{
 		public static DependencyProperty StateProperty { get; } = DependencyProperty.RegisterAttached("State", typeof(RevealBrushState), typeof(RevealBrush), new PropertyMetadata(RevealBrushState.Normal));
 		public static void SetState(UIElement element, RevealBrushState value) => element.SetValue(StateProperty, value);

@@ -9,7 +9,7 @@ using Windows.UI.Xaml;
 
 namespace Windows.UI.Xaml
 {
-	public class Application
+	public partial class Application
 	{
 		public Application() { Current = this; }
 		public static Application Current { get; private set; }
@@ -20,14 +20,14 @@ namespace Windows.UI.Xaml
 		public void Exit() { }
 	}
 
-	public sealed class WindowSizeChangedEventArgs
+	public sealed partial class WindowSizeChangedEventArgs
 	{
 		internal WindowSizeChangedEventArgs(Size size) { Size = size; }
 		public Size Size { get; }
 		public bool Handled { get; set; }
 	}
 
-	public sealed class Window
+	public sealed partial class Window
 	{
 		private UIElement _content;
 		public static Window Current { get; internal set; } = new Window();
@@ -97,7 +97,7 @@ namespace Windows.UI.Core
 	public delegate void DispatchedHandler();
 
 	/// <summary>Runs queued work in order, when the host drains it after each input.</summary>
-	public sealed class CoreDispatcher
+	public sealed partial class CoreDispatcher
 	{
 		private readonly Queue<DispatchedHandler> _queue = new Queue<DispatchedHandler>();
 		public static CoreDispatcher Main { get; } = new CoreDispatcher();
@@ -120,14 +120,14 @@ namespace Windows.UI.Core
 		}
 	}
 
-	public sealed class KeyEventArgs
+	public sealed partial class KeyEventArgs
 	{
 		internal KeyEventArgs(Windows.System.VirtualKey key) { VirtualKey = key; }
 		public Windows.System.VirtualKey VirtualKey { get; }
 		public bool Handled { get; set; }
 	}
 
-	public sealed class CharacterReceivedEventArgs
+	public sealed partial class CharacterReceivedEventArgs
 	{
 		internal CharacterReceivedEventArgs(uint keyCode) { KeyCode = keyCode; }
 		public uint KeyCode { get; }
@@ -135,7 +135,7 @@ namespace Windows.UI.Core
 	}
 
 	/// <summary>The window's keyboard: the host's key and char commands arrive here.</summary>
-	public sealed class CoreWindow
+	public sealed partial class CoreWindow
 	{
 		private readonly HashSet<Windows.System.VirtualKey> _down = new HashSet<Windows.System.VirtualKey>();
 		public event Windows.Foundation.TypedEventHandler<CoreWindow, KeyEventArgs> KeyDown;
