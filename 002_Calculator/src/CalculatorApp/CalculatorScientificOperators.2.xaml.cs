@@ -25,7 +25,7 @@ namespace CalculatorApp
 		/// <summary>
 		/// Read-only with no setter in this class.
 		/// </summary>
-		public StandardCalculatorViewModel Model { get; }
+		public StandardCalculatorViewModel Model => (StandardCalculatorViewModel)this.DataContext;
 
 		/// <summary>
 		/// Defaults to false. Each change calls OnIsErrorVisualStatePropertyChanged with the old

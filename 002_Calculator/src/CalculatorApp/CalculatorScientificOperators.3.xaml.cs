@@ -148,7 +148,7 @@ namespace CalculatorApp
             button.SetBinding(UIElement.VisibilityProperty, new Binding
             {
                 Path = new PropertyPath("IsHyperbolicChecked"),
-                Converter = (IValueConverter)Application.Current.Resources["BooleanToVisibilityConverter"]
+                Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityConverter", typeof(IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
             });
         }
 

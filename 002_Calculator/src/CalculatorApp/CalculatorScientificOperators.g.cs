@@ -19,7 +19,7 @@ namespace CalculatorApp
 			private const string ShortcutPropertyPrefix = "[using:CalculatorApp.Common]KeyboardShortcutManager.";
 			private const string HyperbolicPath = "IsHyperbolicChecked";
 
-			private static object XamlParseContext => global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_;
+			private static global::Uno.UI.Xaml.XamlParseContext XamlParseContext => global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_;
 
 			internal void BuildTanButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{

@@ -25,6 +25,7 @@ namespace CalculatorApp
 					Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__nameScope.RegisterName("R0", z); R0 = z;
 					return z;
 				}
 			
@@ -35,6 +36,7 @@ namespace CalculatorApp
 					Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("R1", z); R1 = z;
 					return z;
 				}
 			
@@ -45,6 +47,7 @@ namespace CalculatorApp
 					Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__nameScope.RegisterName("R2", z); R2 = z;
 					return z;
 				}
 			
@@ -55,6 +58,7 @@ namespace CalculatorApp
 					Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("R3", z); R3 = z;
 					return z;
 				}
 			
@@ -75,6 +79,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("C0", z); C0 = z;
 					return z;
 				}
 			
@@ -85,6 +90,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("C1", z); C1 = z;
 					return z;
 				}
 			
@@ -95,6 +101,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("C2", z); C2 = z;
 					return z;
 				}
 			
@@ -105,6 +112,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel),
 				},
 				z => {
+					__nameScope.RegisterName("C3", z); C3 = z;
 					return z;
 				}
 			
@@ -198,6 +206,7 @@ namespace CalculatorApp
 					Content = "\uF7C8",
 				},
 				z => {
+					__fp.BuildXPower2Button(z);
 					return z;
 				}
 			
@@ -211,6 +220,7 @@ namespace CalculatorApp
 					Content = "\uF7CA",
 				},
 				z => {
+					__fp.BuildPowerButton(z);
 					return z;
 				}
 			
@@ -224,6 +234,7 @@ namespace CalculatorApp
 					Content = "sin",
 				},
 				z => {
+					__fp.BuildSinButton(z);
 					return z;
 				}
 			
@@ -237,6 +248,7 @@ namespace CalculatorApp
 					Content = "cos",
 				},
 				z => {
+					__fp.BuildCosButton(z);
 					return z;
 				}
 			
@@ -250,6 +262,7 @@ namespace CalculatorApp
 					Content = "tan",
 				},
 				z => {
+					__fp.BuildTanButton(z);
 					return z;
 				}
 			
@@ -263,6 +276,7 @@ namespace CalculatorApp
 					Content = "sinh",
 				},
 				z => {
+					__fp.BuildSinhButton(z);
 					return z;
 				}
 			
@@ -276,6 +290,7 @@ namespace CalculatorApp
 					Content = "cosh",
 				},
 				z => {
+					__fp.BuildCoshButton(z);
 					return z;
 				}
 			
@@ -289,6 +304,7 @@ namespace CalculatorApp
 					Content = "tanh",
 				},
 				z => {
+					__fp.BuildTanhButton(z);
 					return z;
 				}
 			
@@ -335,6 +351,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					__fp.BuildRow1(z);
 					return z;
 				}
 			
@@ -345,6 +362,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__fp.BuildColumnCX0(z);
 					return z;
 				}
 			
@@ -355,6 +373,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__fp.BuildColumnCX1(z);
 					return z;
 				}
 			
@@ -365,6 +384,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__fp.BuildColumnCX2(z);
 					return z;
 				}
 			
@@ -375,6 +395,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__fp.BuildColumnCx3(z);
 					return z;
 				}
 			
@@ -385,6 +406,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
+					__fp.BuildColumnCX4(z);
 					return z;
 				}
 			
@@ -398,6 +420,7 @@ namespace CalculatorApp
 					Content = "\uF7CB",
 				},
 				z => {
+					__fp.BuildXPower3Button(z);
 					return z;
 				}
 			
@@ -411,6 +434,7 @@ namespace CalculatorApp
 					Content = "\uF7CD",
 				},
 				z => {
+					__fp.BuildYSquareRootButton(z);
 					return z;
 				}
 			
@@ -424,6 +448,7 @@ namespace CalculatorApp
 					Content = "sin⁻¹",
 				},
 				z => {
+					__fp.BuildInvSinButton(z);
 					return z;
 				}
 			
@@ -437,6 +462,7 @@ namespace CalculatorApp
 					Content = "cos⁻¹",
 				},
 				z => {
+					__fp.BuildInvCosButton(z);
 					return z;
 				}
 			
@@ -450,6 +476,7 @@ namespace CalculatorApp
 					Content = "tan⁻¹",
 				},
 				z => {
+					__fp.BuildInvTanButton(z);
 					return z;
 				}
 			
@@ -463,6 +490,7 @@ namespace CalculatorApp
 					Content = "sinh⁻¹",
 				},
 				z => {
+					InitializeInvsinhButton(z);
 					return z;
 				}
 			
@@ -476,6 +504,7 @@ namespace CalculatorApp
 					Content = "cosh⁻¹",
 				},
 				z => {
+					InitializeInvcoshButton(z);
 					return z;
 				}
 			
@@ -489,6 +518,7 @@ namespace CalculatorApp
 					Content = "tanh⁻¹",
 				},
 				z => {
+					InitializeInvtanhButton(z);
 					return z;
 				}
 			
@@ -521,6 +551,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					InitializeInvRow1(z);
 					return z;
 				}
 			
@@ -534,6 +565,7 @@ namespace CalculatorApp
 					Content = "\uE94B",
 				},
 				z => {
+					InitializeSquareRootButton(z);
 					return z;
 				}
 			
@@ -547,6 +579,7 @@ namespace CalculatorApp
 					Content = "\uF7CC",
 				},
 				z => {
+					InitializePowerOf10Button(z);
 					return z;
 				}
 			
@@ -560,6 +593,7 @@ namespace CalculatorApp
 					Content = "log",
 				},
 				z => {
+					InitializeLogBase10Button(z);
 					return z;
 				}
 			
@@ -573,6 +607,7 @@ namespace CalculatorApp
 					Content = "Exp",
 				},
 				z => {
+					InitializeExpButton(z);
 					return z;
 				}
 			
@@ -586,6 +621,7 @@ namespace CalculatorApp
 					Content = "Mod",
 				},
 				z => {
+					InitializeModButton(z);
 					return z;
 				}
 			
@@ -629,6 +665,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					InitializeRow2(z);
 					return z;
 				}
 			
@@ -642,6 +679,7 @@ namespace CalculatorApp
 					Content = "\uF7C9",
 				},
 				z => {
+					InitializeInvertButton(z);
 					return z;
 				}
 			
@@ -655,6 +693,7 @@ namespace CalculatorApp
 					Content = "\uF7CE",
 				},
 				z => {
+					InitializePowerOfEButton(z);
 					return z;
 				}
 			
@@ -668,6 +707,7 @@ namespace CalculatorApp
 					Content = "ln",
 				},
 				z => {
+					__fp.cyq(z);
 					return z;
 				}
 			
@@ -681,6 +721,7 @@ namespace CalculatorApp
 					Content = "dms",
 				},
 				z => {
+					__fp.cyr(z);
 					return z;
 				}
 			
@@ -694,6 +735,7 @@ namespace CalculatorApp
 					Content = "deg",
 				},
 				z => {
+					__fp.cys(z);
 					return z;
 				}
 			
@@ -738,6 +780,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					__fp.cyt(z);
 					return z;
 				}
 			
@@ -769,6 +812,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					__fp.cyu(z);
 					return z;
 				}
 			
@@ -782,6 +826,7 @@ namespace CalculatorApp
 					Content = "\uE752",
 				},
 				z => {
+					__fp.cyv(z);
 					return z;
 				}
 			
@@ -795,6 +840,7 @@ namespace CalculatorApp
 					Content = "\uE94A",
 				},
 				z => {
+					__fp.cyy(z);
 					return z;
 				}
 			
@@ -808,6 +854,7 @@ namespace CalculatorApp
 					Content = "\uE947",
 				},
 				z => {
+					__fp.cyz(z);
 					return z;
 				}
 			
@@ -821,6 +868,7 @@ namespace CalculatorApp
 					Content = "\uE949",
 				},
 				z => {
+					__fp.cza(z);
 					return z;
 				}
 			
@@ -834,6 +882,7 @@ namespace CalculatorApp
 					Content = "\uE948",
 				},
 				z => {
+					__fp.czb(z);
 					return z;
 				}
 			
@@ -847,6 +896,7 @@ namespace CalculatorApp
 					Content = "\uE94E",
 				},
 				z => {
+					__fp.czc(z);
 					return z;
 				}
 			
@@ -886,6 +936,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					__fp.czd(z);
 					return z;
 				}
 			
@@ -900,6 +951,7 @@ namespace CalculatorApp
 					Content = "CE",
 				},
 				z => {
+					__fp.cze(z);
 					return z;
 				}
 			
@@ -914,6 +966,7 @@ namespace CalculatorApp
 					Content = "C",
 				},
 				z => {
+					__fp.ApplyClearButton(z);
 					return z;
 				}
 			
@@ -928,6 +981,7 @@ namespace CalculatorApp
 					Content = "\uE94F",
 				},
 				z => {
+					__fp.ApplyBackSpaceButton(z);
 					return z;
 				}
 			
@@ -959,6 +1013,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					__fp.ApplyDisplayControls(z);
 					return z;
 				}
 			
@@ -973,6 +1028,7 @@ namespace CalculatorApp
 					Content = "\uF7CF",
 				},
 				z => {
+					__fp.ApplyPiButton(z);
 					return z;
 				}
 			
@@ -987,6 +1043,7 @@ namespace CalculatorApp
 					Content = "n!",
 				},
 				z => {
+					__fp.ApplyFactorialButton(z);
 					return z;
 				}
 			
@@ -1001,6 +1058,7 @@ namespace CalculatorApp
 					Content = "\uE94D",
 				},
 				z => {
+					__fp.ApplyNegateButton(z);
 					return z;
 				}
 			
@@ -1015,6 +1073,7 @@ namespace CalculatorApp
 					Content = "(",
 				},
 				z => {
+					__fp.ApplyOpenParenthesisButton(z);
 					return z;
 				}
 			
@@ -1029,6 +1088,7 @@ namespace CalculatorApp
 					Content = ")",
 				},
 				z => {
+					__fp.ApplyCloseParenthesisButton(z);
 					return z;
 				}
 			
@@ -1040,6 +1100,7 @@ namespace CalculatorApp
 					Name = @"NumberPad",
 				},
 				z => {
+					__fp.ApplyNumberPad(z);
 					return z;
 				}
 			
@@ -1108,12 +1169,14 @@ namespace CalculatorApp
 					},
 				},
 				z => {
+					ApplyVisualStateGroups(z);
 					return z;
 				}
 			
 			);
 			Content = scientificOperatorsGrid;
 			Name = "ControlRoot";
+			ApplyControlRoot(this);
 
 			Bindings = new CalculatorScientificOperators_Bindings(this);
 
