@@ -898,9 +898,8 @@ namespace CalculatorApp
 				__that.xpower2Button = button;
 				InitializeButton(button, "xpower2Button", null, "SymbolOperatorButtonStyle");
 				SetBaseUri(button);
+				global::CalculatorApp.Common.KeyboardShortcutManager.SetVirtualKey(button, GetVirtualKey("xpower2Button", "VirtualKey"));
 				SetConvertedName(button, "xpower2Button");
-				var character = (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), GetResourceString("xpower2Button", ShortcutPropertyPrefix + "Character"));
-				global::CalculatorApp.Common.KeyboardShortcutManager.SetCharacter(button, character);
 				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
