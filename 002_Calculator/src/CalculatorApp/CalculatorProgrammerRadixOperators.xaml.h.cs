@@ -379,7 +379,7 @@ cDigit, Windows.UI.Xaml.FrameworkElement.StyleProperty, "NumericButtonStyle12", 
 					(global::CalculatorApp.Common.MyVirtualKey)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::CalculatorApp.Common.MyVirtualKey), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "cButton/[using:CalculatorApp.Common]KeyboardShortcutManager.VirtualKey"))
 				);
 				cDigit.CreationComplete();
-			__that.RegisterDefaultStyles();
+			global::Calculator.Skia.Gtk.GlobalStaticResources.RegisterDefaultStyles();
 			__that.Content = new global::Windows.UI.Xaml.Controls.Grid
 			{
 				RowDefinitions =
