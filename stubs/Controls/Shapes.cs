@@ -40,6 +40,11 @@ namespace Windows.UI.Xaml.Controls
 			base.OnPropertyChanged2(dp, oldValue, newValue);
 			if (dp == DateProperty)
 			{
+				// A two-way Date binding hands the date to its source first: DateChanged handlers read it there.
+				if (Bindings.TryGetValue((DateProperty, ValueLayer.Local), out var binding) && binding.IsTwoWay)
+				{
+					binding.UpdateSource(newValue);
+				}
 				DateChanged?.Invoke(this, new CalendarDatePickerDateChangedEventArgs((DateTimeOffset?)oldValue, (DateTimeOffset?)newValue));
 			}
 		}

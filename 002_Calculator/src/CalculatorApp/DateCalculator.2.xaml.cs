@@ -12,6 +12,7 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Uno.UI.Helpers;
 using Calculator.Utils;
+using CalculatorApp.ViewModel;
 using Windows.Storage;
 
 namespace CalculatorApp
@@ -31,9 +32,9 @@ namespace CalculatorApp
 
         private void CalendarFlyoutClosed(object sender, object e)
         {
-            // Invoke is called without a null check, so this throws if nothing has subscribed to
+            // Invoke is called with a null check, so nothing is raised if nothing has subscribed to
             // AnyDropDownClosed.
-            AnyDropDownClosed.Invoke(this, new EventArgs());
+            AnyDropDownClosed?.Invoke(this, new EventArgs());
         }
 
         private void FromDate_DateChanged(CalendarDatePicker sender, CalendarDatePickerDateChangedEventArgs args)
@@ -48,9 +49,9 @@ namespace CalculatorApp
             // Recalculate only after the floor has been applied, so the result reflects the
             // corrected date; AnyDatePicked is raised afterwards.
             ViewModel.Calculate();
-            // Raised after every recalculation so listeners see the updated result; it throws if
+            // Raised after every recalculation so listeners see the updated result; nothing is raised if
             // no handler is attached.
-            AnyDatePicked.Invoke(this, new EventArgs());
+            AnyDatePicked?.Invoke(this, new EventArgs());
         }
 
         private void ToDate_DateChanged(CalendarDatePicker sender, CalendarDatePickerDateChangedEventArgs args)
@@ -62,14 +63,14 @@ namespace CalculatorApp
                 ViewModel.ToDate = new DateTimeOffset(2000, 1, 1, 0, 0, 0, TimeSpan.FromSeconds(0));
             }
             ViewModel.Calculate();
-            AnyDatePicked.Invoke(this, new EventArgs());
+            AnyDatePicked?.Invoke(this, new EventArgs());
         }
 
         private void AddSubtractOption_Checked(object sender, RoutedEventArgs e)
         {
             // Toggling between add and subtract redoes the result at once.
             ViewModel.Calculate();
-            AnyDatePicked.Invoke(this, new EventArgs());
+            AnyDatePicked?.Invoke(this, new EventArgs());
         }
 
         private void AddSubtract_DateChanged(CalendarDatePicker sender, CalendarDatePickerDateChangedEventArgs args)
@@ -82,14 +83,14 @@ namespace CalculatorApp
                 ViewModel.AddSubtractDate = new DateTimeOffset(2000, 1, 1, 0, 0, 0, TimeSpan.FromSeconds(0));
             }
             ViewModel.Calculate();
-            AnyDatePicked.Invoke(this, new EventArgs());
+            AnyDatePicked?.Invoke(this, new EventArgs());
         }
 
         private void OffsetValue_Changed(object sender, SelectionChangedEventArgs e)
         {
             // Every change of selected offset index recalculates the result.
             ViewModel.Calculate();
-            AnyDatePicked.Invoke(this, new EventArgs());
+            AnyDatePicked?.Invoke(this, new EventArgs());
         }
 
 
@@ -103,7 +104,7 @@ namespace CalculatorApp
 
         private void OffsetDropDownClosed(object sender, object e)
         {
-            AnyDropDownClosed.Invoke(this, EventArgs.Empty);
+            AnyDropDownClosed?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>

@@ -221,6 +221,8 @@ namespace CalculatorApp
             resources.ApplyResource(dateDiffFromDate, FrameworkElement.StyleProperty, "DateCalculation_CalendarPickerStyle", false, false, context);
             AutomationProperties.SetLabeledBy(dateDiffFromDate, Date_FromLabel);
             resources.ApplyResource(dateDiffFromDate, CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", false, false, context);
+            dateDiffFromDate.Resources["CalendarFlyout"] = new Flyout();
+            dateDiffFromDate.SetBinding(CalendarDatePicker.DateProperty, XBindDate(new[] { "ViewModel.FromDate" }, c => c.ViewModel.FromDate, (c, date) => c.ViewModel.FromDate = date));
             dateDiffFromDate.Closed += (sender, e) => CalendarFlyoutClosed(sender, e);
             dateDiffFromDate.DateChanged += (sender, args) => FromDate_DateChanged(sender, args);
             dateDiffGrid.Children.Add(dateDiffFromDate);
@@ -252,6 +254,8 @@ namespace CalculatorApp
             resources.ApplyResource(dateDiffToDate, FrameworkElement.StyleProperty, "DateCalculation_CalendarPickerStyle", false, false, context);
             AutomationProperties.SetLabeledBy(dateDiffToDate, Date_ToLabel);
             resources.ApplyResource(dateDiffToDate, CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", false, false, context);
+            dateDiffToDate.Resources["CalendarFlyout"] = new Flyout();
+            dateDiffToDate.SetBinding(CalendarDatePicker.DateProperty, XBindDate(new[] { "ViewModel.ToDate" }, c => c.ViewModel.ToDate, (c, date) => c.ViewModel.ToDate = date));
             dateDiffToDate.Closed += (sender, e) => CalendarFlyoutClosed(sender, e);
             dateDiffToDate.DateChanged += (sender, args) => ToDate_DateChanged(sender, args);
             dateDiffGrid.Children.Add(dateDiffToDate);
@@ -340,6 +344,8 @@ namespace CalculatorApp
                 resources.ApplyResource(addSubtractFromDate, FrameworkElement.StyleProperty, "DateCalculation_CalendarPickerStyle", false, false, context);
                 AutomationProperties.SetLabeledBy(addSubtractFromDate, AddSubtract_Date_FromLabel);
                 resources.ApplyResource(addSubtractFromDate, CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", false, false, context);
+                addSubtractFromDate.Resources["CalendarFlyout"] = new Flyout();
+                addSubtractFromDate.SetBinding(CalendarDatePicker.DateProperty, XBindDate(new[] { "ViewModel.AddSubtractDate" }, c => c.ViewModel.AddSubtractDate, (c, date) => c.ViewModel.AddSubtractDate = date));
                 addSubtractFromDate.Closed += (sender, e) => CalendarFlyoutClosed(sender, e);
                 addSubtractFromDate.DateChanged += (sender, args) => AddSubtract_DateChanged(sender, args);
                 addSubtractDateGrid.Children.Add(addSubtractFromDate);
