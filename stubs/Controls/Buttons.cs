@@ -397,8 +397,9 @@ namespace Windows.UI.Xaml.Controls
 				{
 					host.AttachChild(container);
 				}
-				else if (TemplateRoot == null)
+				else
 				{
+					// Without a live items host (e.g. a closed drop-down) the item still inherits the data context.
 					AttachChild(container);
 				}
 			}
@@ -487,7 +488,7 @@ namespace Windows.UI.Xaml.Controls
 		protected override DependencyObject GetContainerForItemOverride() => new ComboBoxItem();
 
 		/// <summary>Closed, a combo box shows only its selected item.</summary>
-		internal override IEnumerable<UIElement> GetChildren() => TemplateRoot != null ? new[] { TemplateRoot } : Containers;
+		internal override IEnumerable<UIElement> GetChildren() => TemplateRoot != null ? new[] { TemplateRoot } : Enumerable.Empty<UIElement>();
 		internal override string DisplayText => TemplateRoot == null ? (SelectedItem as ContentControl)?.Content?.ToString() ?? SelectedItem?.ToString() : null;
 		internal bool ShowsItemsInline => false;
 	}

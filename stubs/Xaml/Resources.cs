@@ -118,9 +118,9 @@ namespace Uno.UI
 	{
 		public static ResourceResolverSingleton Instance { get; } = new ResourceResolverSingleton();
 
-		/// <summary>Application resources, then the framework's own theme resources.</summary>
+		/// <summary>The XAML scope being built (see ResourceScopes.cs), application resources, then the framework's own theme resources.</summary>
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
-			=> TryResolve(null, key, out var value) ? value : null;
+			=> TryResolveInScope(key, out var value) ? value : null;
 
 		internal static bool TryResolve(DependencyObject owner, object key, out object value)
 		{

@@ -335,7 +335,7 @@ namespace Windows.UI.Xaml
 		{
 			if (Materialized == null)
 			{
-				Materialized = (_builder ?? ContentBuilder)?.Invoke();
+				Materialized = Uno.UI.ResourceResolverSingleton.WithScope(this, () => (_builder ?? ContentBuilder)?.Invoke());
 				if (VisualParent is Controls.Panel panel && Materialized != null)
 				{
 					var index = panel.Children.IndexOf(this);

@@ -260,7 +260,7 @@ namespace Windows.UI.Xaml
 		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
 		public double ActualWidth => 0;
 		public double ActualHeight => 0;
-		public bool IsParsing { get; set; }
+		public bool IsParsing { get => _isParsing; set => SetIsParsing(value); }
 		public bool IsLoaded => IsLive;
 		public DependencyObject Parent => VisualParent;
 		public Uri BaseUri { get; set; }
