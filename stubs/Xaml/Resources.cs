@@ -118,7 +118,7 @@ namespace Uno.UI
 	{
 		public static ResourceResolverSingleton Instance { get; } = new ResourceResolverSingleton();
 
-		/// <summary>The XAML scope being built (see ResourceScopes.cs), application resources, then the framework's own theme resources.</summary>
+		/// <summary>The XAML scope being built (see Date.cs), application resources, then the framework's own theme resources.</summary>
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
 			=> TryResolveInScope(key, out var value) ? value : null;
 
