@@ -118,9 +118,9 @@ namespace Uno.UI
 	{
 		public static ResourceResolverSingleton Instance { get; } = new ResourceResolverSingleton();
 
-		/// <summary>The resources of the markup being parsed, then application resources, then the framework's own theme resources.</summary>
+		/// <summary>The XAML scope being built (see Date.cs), application resources, then the framework's own theme resources.</summary>
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
-			=> FrameworkElement.TryResolveWhileParsing(key, out var value) || TryResolve(null, key, out value) ? value : null;
+			=> TryResolveInScope(key, out var value) ? value : null;
 
 		internal static bool TryResolve(DependencyObject owner, object key, out object value)
 		{
