@@ -10,12 +10,10 @@ namespace CalculatorApp.Tests
 		private static string LongDate(int y, int m, int d) => new DateTime(y, m, d).ToString("D", new CultureInfo(CultureInfo.CurrentCulture.Name));
 
 		[Fact]
-		public void DifferenceAndAddSubtractThroughThePickersAndCombos()
+		public void DifferenceAndAddSubtractFromTheModeList()
 		{
 			var app = new AppHost();
-			Windows.UI.Xaml.Window.Current.Content = new DateCalculator();
-
-			var screen = app.Run("date DateDiff_FromDate 2024-01-01", "date DateDiff_ToDate 2024-03-15", "dump");
+			var screen = app.Run("item ModeList 3", "date DateDiff_FromDate 2024-01-01", "date DateDiff_ToDate 2024-03-15", "dump");
 			Assert.Contains("DateCalculationOption: Difference between dates", screen);
 			Assert.Contains("DateDiffAllUnitsResultLabel: 2 months, 2 weeks\n", screen);
 			Assert.Contains(": 74 days\n", screen);
@@ -30,6 +28,7 @@ namespace CalculatorApp.Tests
 			screen = app.Run("select DateCalculationOption 1", "date AddSubtract_FromDate 2024-01-31", "select MonthsValue 1", "dump");
 			Assert.DoesNotContain("DateDiffAllUnitsResultLabel", screen);
 			Assert.Contains("MonthsValue: 1\n", screen);
+			Assert.Contains("AddSubtract_FromDate: " + new DateTime(2024, 1, 31).ToString("d", CultureInfo.CurrentCulture) + "\n", screen);
 			Assert.Contains("DateResultLabel: " + LongDate(2024, 2, 29) + "\n", screen);
 
 			screen = app.Run("click SubtractOption", "dump");

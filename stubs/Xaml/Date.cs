@@ -62,22 +62,37 @@ namespace Uno.UI
 		}
 
 		/// <summary>
-		/// A {StaticResource} resolved without an owner, as in generated code: the resources of the elements
-		/// being built and their ancestors (innermost first), then application and theme resources.
+		/// A resource as generated code looks it up, before the element has a parent: the element and its
+		/// ancestors, the elements being built and their ancestors (innermost first), then application and
+		/// theme resources.
 		/// </summary>
-		internal static bool TryResolveInScope(object key, out object value)
+		internal static bool TryResolveInScope(DependencyObject owner, object key, out object value)
 		{
+			if (TryResolveLocal(owner, key, out value))
+			{
+				return true;
+			}
 			for (var i = (_scopes?.Count ?? 0) - 1; i >= 0; i--)
 			{
-				for (var e = _scopes[i] as FrameworkElement; e != null; e = e.VisualParent as FrameworkElement ?? e.TemplatedParent as FrameworkElement)
+				if (TryResolveLocal(_scopes[i], key, out value))
 				{
-					if (e.HasResources && e.Resources.TryGetValue(key, out value))
-					{
-						return true;
-					}
+					return true;
 				}
 			}
 			return TryResolve(null, key, out value);
+		}
+
+		private static bool TryResolveLocal(DependencyObject owner, object key, out object value)
+		{
+			for (var e = owner as FrameworkElement; e != null; e = e.VisualParent as FrameworkElement ?? e.TemplatedParent as FrameworkElement)
+			{
+				if (e.HasResources && e.Resources.TryGetValue(key, out value))
+				{
+					return true;
+				}
+			}
+			value = null;
+			return false;
 		}
 	}
 }

@@ -120,7 +120,7 @@ namespace Uno.UI
 
 		/// <summary>The XAML scope being built (see Date.cs), application resources, then the framework's own theme resources.</summary>
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
-			=> TryResolveInScope(key, out var value) ? value : null;
+			=> TryResolveInScope(null, key, out var value) ? value : null;
 
 		internal static bool TryResolve(DependencyObject owner, object key, out object value)
 		{
@@ -150,7 +150,7 @@ namespace Uno.UI
 
 		internal static void ApplyResourceCore(DependencyObject owner, DependencyProperty property, object key)
 		{
-			if (TryResolve(owner, key, out var value))
+			if (TryResolveInScope(owner, key, out var value))
 			{
 				owner.SetValue(property, value);
 			}
