@@ -11,7 +11,7 @@ namespace Calculator.Skia.Gtk.__Resources
 		private const string __baseUri_Styles_880c976bca7f8390aa582e9ed61c5f7a = "ms-appx:///Styles.xaml";
 
 		/// <summary>
-		/// The caption toggle button: a grid showing its content.
+		/// The caption toggle button (and the programmer keypad radio button): a grid showing its content.
 		/// </summary>
 		public global::Windows.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1)
 		{
