@@ -81,6 +81,7 @@ namespace Uno.UI.Runtime.Skia
 					break;
 				case "key" when args.Length >= 1:
 					Window.Current.CoreWindow.PressKey(Enum.Parse<Windows.System.VirtualKey>(args[0], true), args.Contains("ctrl"), args.Contains("shift"));
+					OnContextMenuKey(Enum.Parse<Windows.System.VirtualKey>(args[0], true), args.Contains("shift"));
 					break;
 				case "char" when args.Length == 1:
 					Window.Current.CoreWindow.TypeCharacter(args[0][0]);
@@ -109,7 +110,7 @@ namespace Uno.UI.Runtime.Skia
 			action(element);
 		}
 
-		private static IEnumerable<UIElement> Live() => Window.Current.Content == null ? Enumerable.Empty<UIElement>() : Window.Descendants(Window.Current.Content);
+		private static IEnumerable<UIElement> Live() => (Window.Current.Content == null ? Enumerable.Empty<UIElement>() : Window.Descendants(Window.Current.Content)).Concat(OpenMenus().SelectMany(Window.Descendants));
 
 		/// <summary>An x:Name or AutomationId in the live tree: visible elements first, template parts last.</summary>
 		internal static UIElement Find(string name)
@@ -137,6 +138,10 @@ namespace Uno.UI.Runtime.Skia
 		/// <summary>A button raises Click (a toggle toggles, a radio button checks); an element of a list item clicks the item.</summary>
 		private static void Click(UIElement element)
 		{
+			if (PointerPress(element))
+			{
+				return;
+			}
 			if (element is ButtonBase button)
 			{
 				if (button.IsEffectivelyEnabled)
@@ -160,6 +165,7 @@ namespace Uno.UI.Runtime.Skia
 		{
 			if (element is ListViewBase list)
 			{
+				PointerPress(ItemContent(list.ContainerFromIndex(index) as UIElement));
 				list.OnItemClicked(index);
 			}
 			else if (element is Selector selector)
@@ -186,6 +192,10 @@ namespace Uno.UI.Runtime.Skia
 			if (Window.Current.Content != null)
 			{
 				Dump(Window.Current.Content, null, null, output);
+			}
+			foreach (var menu in OpenMenus())
+			{
+				Dump(menu, null, null, output);
 			}
 		}
 

@@ -140,14 +140,16 @@ namespace Windows.UI.Xaml.Data
 			Unsubscribe();
 			if (IsXBind)
 			{
+				// In a data template x:Bind has no compiled source: it reads the data context (the item).
+				var xSource = ParentBinding.CompiledSource ?? (_target as FrameworkElement)?.DataContext;
 				if (ParentBinding.Mode != BindingMode.OneTime)
 				{
 					foreach (var xPath in ParentBinding.XBindPaths ?? Array.Empty<string>())
 					{
-						Walk(ParentBinding.CompiledSource, xPath, subscribe: true);
+						Walk(xSource, xPath, subscribe: true);
 					}
 				}
-				var (ok, value) = ParentBinding.XBindGetter(ParentBinding.CompiledSource);
+				var (ok, value) = ParentBinding.XBindGetter(xSource);
 				if (ok)
 				{
 					SetTarget(value, useFallback: false);
