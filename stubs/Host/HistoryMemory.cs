@@ -52,11 +52,11 @@ namespace Uno.UI.Runtime.Skia
 			return false;
 		}
 
-		/// <summary>An item is clicked on its content: the pointer lands on the item's first innermost element.</summary>
+		/// <summary>An item is clicked on its content: the pointer lands on the item's first innermost element that shows.</summary>
 		private static UIElement ItemContent(UIElement container)
 		{
 			var e = container;
-			while (e != null && e.GetChildren().FirstOrDefault() is UIElement child)
+			while (e != null && e.GetChildren().FirstOrDefault(c => c.Visibility == Visibility.Visible && c.Opacity > 0 && c.IsHitTestVisible) is UIElement child)
 			{
 				e = child;
 			}

@@ -13,7 +13,7 @@ namespace CalculatorApp
 	/// The main page: the list of modes beside the chosen mode's screen. The keypad modes show the
 	/// display (expression and value) above the keypad, all bound to one StandardCalculatorViewModel;
 	/// every key press bubbles up here and goes to the view model. Date Calculation shows the date
-	/// calculator.
+	/// calculator. Beside the keypad modes' calculator are the history list and the memory list.
 	/// </summary>
 	public sealed class MainPage : UserControl
 	{
@@ -21,6 +21,8 @@ namespace CalculatorApp
 		private readonly Grid m_calculator = new Grid { Name = "CalculatorGrid" };
 		private readonly CalculatorProgrammerOperators m_programmerDisplay = new CalculatorProgrammerOperators { Name = "ProgrammerRadixDisplay" };
 		private readonly ToggleButton m_bitFlipButton = new ToggleButton { Name = "BitFlipButton", Content = "Bit toggling keypad" };
+		private readonly Grid m_memoryButtons = new Grid { Name = "MemoryButtons" };
+		private readonly ListView m_memoryList = new ListView { Name = "MemoryListView", SelectionMode = ListViewSelectionMode.None };
 		private OperatorsPanel m_operatorsPanel;
 		private DateCalculator m_dateCalculator;
 
@@ -40,9 +42,9 @@ namespace CalculatorApp
 			});
 			m_modeList.SelectionChanged += (s, e) => OnModeSelected((NavCategory)m_modeList.SelectedItem);
 
-			for (int row = 0; row < 5; row++)
+			for (int row = 0; row < 6; row++)
 			{
-				m_calculator.RowDefinitions.Add(new RowDefinition { Height = row < 4 ? GridLength.Auto : new GridLength(1, GridUnitType.Star) });
+				m_calculator.RowDefinitions.Add(new RowDefinition { Height = row < 5 ? GridLength.Auto : new GridLength(1, GridUnitType.Star) });
 			}
 			m_calculator.Children.Add(CreateDisplay("CalculatorExpression", "CalculationResultStyleS", nameof(StandardCalculatorViewModel.DisplayStringExpression), 0));
 			m_calculator.Children.Add(CreateDisplay("CalculatorResults", "CalculationResultStyleM", nameof(StandardCalculatorViewModel.DisplayValue), 1));
@@ -52,6 +54,22 @@ namespace CalculatorApp
 			m_bitFlipButton.Checked += (s, e) => CreateOperatorsPanel();
 			m_bitFlipButton.Unchecked += (s, e) => CreateOperatorsPanel();
 			m_calculator.Children.Add(m_bitFlipButton);
+			CreateMemoryButtons();
+			Grid.SetRow(m_memoryButtons, 4);
+			m_calculator.Children.Add(m_memoryButtons);
+			m_memoryList.ItemsSource = Model.MemorizedNumbers;
+			m_memoryList.ItemTemplate = new DataTemplate(() =>
+			{
+				var item = new MemoryListItem();
+				item.SetBinding(MemoryListItem.ModelProperty, new Binding());
+				return item;
+			});
+			var historyAndMemory = new StackPanel { Children = { new HistoryList { Name = "HistoryList", DataContext = Model.HistoryVM }, m_memoryList } };
+			m_calculator.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+			m_calculator.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
+			Grid.SetColumn(historyAndMemory, 1);
+			Grid.SetRowSpan(historyAndMemory, 6);
+			m_calculator.Children.Add(historyAndMemory);
 
 			var root = new Grid { Name = "MainGrid" };
 			root.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
@@ -118,7 +136,7 @@ namespace CalculatorApp
 				m_calculator.Children.Remove(m_operatorsPanel);
 			}
 			m_operatorsPanel = new OperatorsPanel { Name = "OperatorsPanel" };
-			Grid.SetRow(m_operatorsPanel, 4);
+			Grid.SetRow(m_operatorsPanel, 5);
 			m_operatorsPanel.SetBinding(OperatorsPanel.IsErrorVisualStateProperty, new Binding { Path = nameof(StandardCalculatorViewModel.IsInError) });
 			m_calculator.Children.Add(m_operatorsPanel);
 			if (Model.IsStandard)
@@ -133,6 +151,29 @@ namespace CalculatorApp
 			{
 				m_operatorsPanel.EnsureProgrammerRadixOps();
 				m_operatorsPanel.IsBitFlipChecked = m_bitFlipButton.IsChecked == true;
+			}
+		}
+
+		/// <summary>
+		/// The memory keys, in a row above the keypad.
+		/// </summary>
+		private void CreateMemoryButtons()
+		{
+			var keys = new[]
+			{
+				("memoryClearButton", NumbersAndOperatorsEnum.MemoryClearAll, "MC"),
+				("memoryRecallButton", NumbersAndOperatorsEnum.MemoryRecall, "MR"),
+				("memoryPlusButton", NumbersAndOperatorsEnum.MemoryAdd, "M+"),
+				("memoryMinusButton", NumbersAndOperatorsEnum.MemorySubtract, "M-"),
+				("memoryStoreButton", NumbersAndOperatorsEnum.MemoryStore, "MS"),
+			};
+			for (int i = 0; i < keys.Length; i++)
+			{
+				var (name, id, content) = keys[i];
+				var button = new CalculatorButton { Name = name, ButtonId = id, Content = content, Style = (Style)Application.Current.Resources["OperatorButtonStyle"] };
+				m_memoryButtons.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+				Grid.SetColumn(button, i);
+				m_memoryButtons.Children.Add(button);
 			}
 		}
 
