@@ -1,24 +1,14 @@
-using CalculatorApp.Controls;
-using CalculatorApp.ViewModel;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
 using Xunit;
 
 namespace CalculatorApp.Tests
 {
 	public class ProgrammerTests
 	{
-		/// <summary>The programmer screens in a window of their own, keys sent to the model as MainPage does.</summary>
+		/// <summary>The program from its start, Programmer chosen on the mode list.</summary>
 		private static AppHost Programmer()
 		{
 			var app = new AppHost();
-			var model = new StandardCalculatorViewModel { IsProgrammer = true };
-			var page = new StackPanel { DataContext = model };
-			page.AddHandler(CalculatorButton.CalculatorButtonPressedEvent, new RoutedEventHandler((s, e) => model.ButtonPressed.Execute(((CalculatorButton)e.OriginalSource).ButtonId)), false);
-			page.Children.Add(new CalculatorProgrammerOperators());
-			page.Children.Add(new CalculatorProgrammerRadixOperators());
-			page.Children.Add(new CalculatorProgrammerBitFlipPanel());
-			Window.Current.Content = page;
+			app.Run("item ModeList 2");
 			return app;
 		}
 
@@ -58,6 +48,9 @@ namespace CalculatorApp.Tests
 			Assert.Contains("fButton: F (disabled)", screen);
 			Assert.Contains("num8Button: 8 (disabled)", app.Click("octButton"));
 			Assert.DoesNotContain("(disabled)", app.Click("hexButton").Replace("decimalSeparatorButton: . (disabled)", ""));
+			// Another mode leaves the engine decimal; coming back, DEC is the checked row again.
+			Assert.Contains("decimalButton: DEC (checked)", app.Run("item ModeList 0", "item ModeList 2", "dump"));
+			Assert.Contains("hexButton: A (checked)", app.Click("hexButton", "aButton"));
 		}
 
 		[Fact]
@@ -98,7 +91,7 @@ namespace CalculatorApp.Tests
 		public void BitFlipPanelFlipsTheValue()
 		{
 			var app = Programmer();
-			var screen = app.Click("num8Button");
+			var screen = app.Click("num8Button", "BitFlipButton");
 			Assert.Contains("bit3: 1 (checked)", screen);
 			screen = app.Click("bit0");
 			Assert.Equal("9", Value(screen));

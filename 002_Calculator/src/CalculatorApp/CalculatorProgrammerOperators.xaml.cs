@@ -21,6 +21,32 @@ namespace CalculatorApp
 		public CalculatorProgrammerOperators()
 		{
 			this.InitializeComponent();
+			this.DataContextChanged += OnDataContextChanged;
+		}
+
+		private global::CalculatorApp.ViewModel.StandardCalculatorViewModel m_model;
+
+		/// <summary>
+		/// The model's radix also changes without these buttons (another mode leaves it decimal),
+		/// so the checked button follows the model through SetRadixButton.
+		/// </summary>
+		private void OnDataContextChanged(global::Windows.UI.Xaml.FrameworkElement sender, global::Windows.UI.Xaml.DataContextChangedEventArgs args)
+		{
+			if (m_model != null)
+			{
+				m_model.PropertyChanged -= OnModelPropertyChanged;
+			}
+			m_model = args.NewValue as global::CalculatorApp.ViewModel.StandardCalculatorViewModel;
+			if (m_model != null)
+			{
+				m_model.PropertyChanged += OnModelPropertyChanged;
+				SetRadixButton(m_model.GetCurrentRadixType());
+			}
+		}
+
+		private void OnModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			SetRadixButton(m_model.GetCurrentRadixType());
 		}
 
 
