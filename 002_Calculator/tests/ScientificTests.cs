@@ -1,4 +1,3 @@
-using Windows.UI.Xaml;
 using Xunit;
 
 namespace CalculatorApp.Tests
@@ -65,8 +64,7 @@ namespace CalculatorApp.Tests
 		public void HyperbolicKeysReplaceTheTrigonometricOnesWhileChosen()
 		{
 			var app = StartScientific();
-			((MainPage)Window.Current.Content).Model.IsHyperbolicChecked = true;
-			var screen = app.Run("dump");
+			var screen = app.Click("hypButton");
 			Assert.Contains("sinhButton: sinh", screen);
 			Assert.DoesNotContain("sinButton", screen);
 			Assert.Equal("1", Result(app.Click("num0Button", "coshButton")));

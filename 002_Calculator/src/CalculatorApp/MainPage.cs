@@ -21,6 +21,7 @@ namespace CalculatorApp
 		private readonly Grid m_calculator = new Grid { Name = "CalculatorGrid" };
 		private readonly CalculatorProgrammerOperators m_programmerDisplay = new CalculatorProgrammerOperators { Name = "ProgrammerRadixDisplay" };
 		private readonly ToggleButton m_bitFlipButton = new ToggleButton { Name = "BitFlipButton", Content = "Bit toggling keypad" };
+		private readonly ToggleButton m_hyperbolicButton = new ToggleButton { Name = "hypButton", Content = "hyp" };
 		private readonly Grid m_memoryButtons = new Grid { Name = "MemoryButtons" };
 		private readonly ListView m_memoryList = new ListView { Name = "MemoryListView", SelectionMode = ListViewSelectionMode.None };
 		private OperatorsPanel m_operatorsPanel;
@@ -54,6 +55,10 @@ namespace CalculatorApp
 			m_bitFlipButton.Checked += (s, e) => CreateOperatorsPanel();
 			m_bitFlipButton.Unchecked += (s, e) => CreateOperatorsPanel();
 			m_calculator.Children.Add(m_bitFlipButton);
+			// The scientific keypad shows its hyperbolic keys while IsHyperbolicChecked is set.
+			Grid.SetRow(m_hyperbolicButton, 3);
+			m_hyperbolicButton.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = nameof(StandardCalculatorViewModel.IsHyperbolicChecked), Mode = BindingMode.TwoWay });
+			m_calculator.Children.Add(m_hyperbolicButton);
 			CreateMemoryButtons();
 			Grid.SetRow(m_memoryButtons, 4);
 			m_calculator.Children.Add(m_memoryButtons);
@@ -122,6 +127,7 @@ namespace CalculatorApp
 			Model.IsProgrammer = category.Mode == ViewMode.Programmer;
 			m_programmerDisplay.Visibility = Model.IsProgrammer ? Visibility.Visible : Visibility.Collapsed;
 			m_bitFlipButton.Visibility = m_programmerDisplay.Visibility;
+			m_hyperbolicButton.Visibility = Model.IsScientific ? Visibility.Visible : Visibility.Collapsed;
 			CreateOperatorsPanel();
 		}
 
