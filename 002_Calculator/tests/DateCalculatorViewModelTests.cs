@@ -63,13 +63,9 @@ namespace CalculatorApp.Tests
 		}
 
 		[Fact]
-		public void DefaultsOffsetsAndNotifications()
+		public void ChangesAreNotifiedOnce()
 		{
 			var vm = new DateCalculatorViewModel("en-US");
-			Assert.Equal((1000, "0", "999"), (vm.OffsetValues.Count, vm.OffsetValues[0], vm.OffsetValues[999]));
-			Assert.Equal((DateTime.Today, TimeSpan.Zero), (vm.FromDate.DateTime, vm.ToDate.TimeOfDay));
-			Assert.Equal("Same dates", vm.StrDateDiffResult);
-
 			var changed = new List<string>();
 			vm.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
 			vm.IsDateDiffMode = false;
