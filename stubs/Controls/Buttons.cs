@@ -37,9 +37,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	public partial class ToggleButton : ButtonBase
 	{
 		public static DependencyProperty IsCheckedProperty { get; } = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
-		public static DependencyProperty IsThreeStateProperty { get; } = DependencyProperty.Register("IsThreeState", typeof(bool), typeof(ToggleButton), new PropertyMetadata(false));
 		public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-		public bool IsThreeState { get => (bool)GetValue(IsThreeStateProperty); set => SetValue(IsThreeStateProperty, value); }
 		public event RoutedEventHandler Checked;
 		public event RoutedEventHandler Unchecked;
 		public event RoutedEventHandler Indeterminate;
@@ -251,13 +249,7 @@ namespace Windows.UI.Xaml.Controls
 		public Uri NavigateUri { get; set; }
 	}
 
-	public partial class AppBarButton : Button
-	{
-		public string Label { get; set; }
-		public IconElement Icon { get; set; }
-	}
 
-	public partial class CheckBox : ToggleButton { }
 
 	public partial class RadioButton : ToggleButton
 	{
@@ -301,7 +293,6 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ItemTemplateSelectorProperty { get; } = DependencyProperty.Register("ItemTemplateSelector", typeof(DataTemplateSelector), typeof(ItemsControl), new PropertyMetadata(null));
 		public static DependencyProperty ItemContainerStyleProperty { get; } = DependencyProperty.Register("ItemContainerStyle", typeof(Style), typeof(ItemsControl), new PropertyMetadata(null));
 		public static DependencyProperty ItemsPanelProperty { get; } = DependencyProperty.Register("ItemsPanel", typeof(ItemsPanelTemplate), typeof(ItemsControl), new PropertyMetadata(null));
-		public static DependencyProperty DisplayMemberPathProperty { get; } = DependencyProperty.Register("DisplayMemberPath", typeof(string), typeof(ItemsControl), new PropertyMetadata(null));
 
 		private INotifyCollectionChanged _observed;
 		internal readonly List<UIElement> Containers = new List<UIElement>();
@@ -312,7 +303,6 @@ namespace Windows.UI.Xaml.Controls
 		public DataTemplateSelector ItemTemplateSelector { get => (DataTemplateSelector)GetValue(ItemTemplateSelectorProperty); set => SetValue(ItemTemplateSelectorProperty, value); }
 		public Style ItemContainerStyle { get => (Style)GetValue(ItemContainerStyleProperty); set => SetValue(ItemContainerStyleProperty, value); }
 		public ItemsPanelTemplate ItemsPanel { get => (ItemsPanelTemplate)GetValue(ItemsPanelProperty); set => SetValue(ItemsPanelProperty, value); }
-		public string DisplayMemberPath { get => (string)GetValue(DisplayMemberPathProperty); set => SetValue(DisplayMemberPathProperty, value); }
 		public Media.Animation.TransitionCollection ItemContainerTransitions { get; set; }
 
 		/// <summary>The items shown: ItemsSource when set, else Items.</summary>
@@ -477,9 +467,7 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class ComboBox : Selector
 	{
-		public static DependencyProperty IsDropDownOpenProperty { get; } = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(ComboBox), new PropertyMetadata(false));
 		public static DependencyProperty PlaceholderTextProperty { get; } = DependencyProperty.Register("PlaceholderText", typeof(string), typeof(ComboBox), new PropertyMetadata(""));
-		public bool IsDropDownOpen { get => (bool)GetValue(IsDropDownOpenProperty); set => SetValue(IsDropDownOpenProperty, value); }
 		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
 		public double MaxDropDownHeight { get; set; }
 		public event EventHandler<object> DropDownClosed;

@@ -14,8 +14,6 @@ namespace Windows.UI.Xaml.Controls
 	public enum ZoomMode { Disabled, Enabled }
 	public enum ListViewSelectionMode { None, Single, Multiple, Extended }
 	public enum LightDismissOverlayMode { Auto, On, Off }
-	public enum CandidateWindowAlignment { Default, BottomEdge }
-	public enum IncrementalLoadingTrigger { None, Edge }
 
 	public partial class Control : FrameworkElement
 	{
@@ -27,7 +25,6 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register("FontSize", typeof(double), typeof(Control), new PropertyMetadata(14d));
 		public static DependencyProperty FontFamilyProperty { get; } = DependencyProperty.Register("FontFamily", typeof(FontFamily), typeof(Control), new PropertyMetadata(null));
 		public static DependencyProperty FontWeightProperty { get; } = DependencyProperty.Register("FontWeight", typeof(FontWeight), typeof(Control), new PropertyMetadata(FontWeights.Normal));
-		public static DependencyProperty FontStyleProperty { get; } = DependencyProperty.Register("FontStyle", typeof(FontStyle), typeof(Control), new PropertyMetadata(FontStyle.Normal));
 		public static DependencyProperty HorizontalContentAlignmentProperty { get; } = DependencyProperty.Register("HorizontalContentAlignment", typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Center));
 		public static DependencyProperty VerticalContentAlignmentProperty { get; } = DependencyProperty.Register("VerticalContentAlignment", typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Center));
 		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register("IsEnabled", typeof(bool), typeof(Control), new PropertyMetadata(true));
@@ -36,7 +33,6 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty UseSystemFocusVisualsProperty { get; } = DependencyProperty.Register("UseSystemFocusVisuals", typeof(bool), typeof(Control), new PropertyMetadata(false));
 		public static DependencyProperty IsTextScaleFactorEnabledProperty { get; } = DependencyProperty.Register("IsTextScaleFactorEnabled", typeof(bool), typeof(Control), new PropertyMetadata(true));
 		public static DependencyProperty CornerRadiusProperty { get; } = DependencyProperty.Register("CornerRadius", typeof(CornerRadius), typeof(Control), new PropertyMetadata(default(CornerRadius)));
-		public static DependencyProperty ElementSoundModeProperty { get; } = DependencyProperty.Register("ElementSoundMode", typeof(ElementSoundMode), typeof(Control), new PropertyMetadata(ElementSoundMode.Default));
 		public static new DependencyProperty IsTabStopProperty => UIElement.IsTabStopProperty;
 
 		private ControlTemplate _appliedTemplate;
@@ -432,13 +428,10 @@ namespace Windows.UI.Xaml.Controls
 		public Thickness Padding { get; set; }
 	}
 
-	public partial class Canvas : Panel { }
-	public partial class VirtualizingPanel : Panel { }
 	public partial class ItemsStackPanel : Panel
 	{
 		public Orientation Orientation { get; set; }
 	}
-	public partial class ItemsWrapGrid : Panel { }
 
 	public partial class Border : FrameworkElement
 	{
@@ -509,11 +502,9 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FontWeightProperty { get; } = DependencyProperty.Register("FontWeight", typeof(FontWeight), typeof(TextBlock), new PropertyMetadata(FontWeights.Normal));
 		public static DependencyProperty TextWrappingProperty { get; } = DependencyProperty.Register("TextWrapping", typeof(TextWrapping), typeof(TextBlock), new PropertyMetadata(TextWrapping.NoWrap));
 		public static DependencyProperty TextAlignmentProperty { get; } = DependencyProperty.Register("TextAlignment", typeof(TextAlignment), typeof(TextBlock), new PropertyMetadata(TextAlignment.Left));
-		public static DependencyProperty TextTrimmingProperty { get; } = DependencyProperty.Register("TextTrimming", typeof(TextTrimming), typeof(TextBlock), new PropertyMetadata(TextTrimming.None));
 		public static DependencyProperty TextLineBoundsProperty { get; } = DependencyProperty.Register("TextLineBounds", typeof(TextLineBounds), typeof(TextBlock), new PropertyMetadata(TextLineBounds.Full));
 		public static DependencyProperty IsTextScaleFactorEnabledProperty { get; } = DependencyProperty.Register("IsTextScaleFactorEnabled", typeof(bool), typeof(TextBlock), new PropertyMetadata(true));
 		public static DependencyProperty IsTextSelectionEnabledProperty { get; } = DependencyProperty.Register("IsTextSelectionEnabled", typeof(bool), typeof(TextBlock), new PropertyMetadata(false));
-		public static DependencyProperty MaxLinesProperty { get; } = DependencyProperty.Register("MaxLines", typeof(int), typeof(TextBlock), new PropertyMetadata(0));
 		public static DependencyProperty PaddingProperty { get; } = DependencyProperty.Register("Padding", typeof(Thickness), typeof(TextBlock), new PropertyMetadata(default(Thickness)));
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
@@ -522,11 +513,9 @@ namespace Windows.UI.Xaml.Controls
 		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
 		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
 		public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
-		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
 		public TextLineBounds TextLineBounds { get => (TextLineBounds)GetValue(TextLineBoundsProperty); set => SetValue(TextLineBoundsProperty, value); }
 		public bool IsTextScaleFactorEnabled { get => (bool)GetValue(IsTextScaleFactorEnabledProperty); set => SetValue(IsTextScaleFactorEnabledProperty, value); }
 		public bool IsTextSelectionEnabled { get => (bool)GetValue(IsTextSelectionEnabledProperty); set => SetValue(IsTextSelectionEnabledProperty, value); }
-		public int MaxLines { get => (int)GetValue(MaxLinesProperty); set => SetValue(MaxLinesProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public FontStyle FontStyle { get; set; }
 		public OpticalMarginAlignment OpticalMarginAlignment { get; set; }
@@ -568,7 +557,6 @@ namespace Windows.UI.Xaml.Controls
 		public Geometry Data { get => (Geometry)GetValue(DataProperty); set => SetValue(DataProperty, value); }
 	}
 
-	public partial class SymbolIcon : IconElement { }
 }
 
 namespace Windows.UI.Xaml

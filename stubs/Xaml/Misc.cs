@@ -33,33 +33,25 @@ namespace Windows.UI.Xaml.Automation
 		public static DependencyProperty AccessibilityViewProperty { get; } = DependencyProperty.RegisterAttached("AccessibilityView", typeof(AccessibilityView), typeof(AutomationProperties), new PropertyMetadata(AccessibilityView.Content));
 		public static DependencyProperty LabeledByProperty { get; } = DependencyProperty.RegisterAttached("LabeledBy", typeof(UIElement), typeof(AutomationProperties), new PropertyMetadata(null));
 		public static DependencyProperty LandmarkTypeProperty { get; } = DependencyProperty.RegisterAttached("LandmarkType", typeof(AutomationLandmarkType), typeof(AutomationProperties), new PropertyMetadata(AutomationLandmarkType.None));
-		public static DependencyProperty LiveSettingProperty { get; } = DependencyProperty.RegisterAttached("LiveSetting", typeof(AutomationLiveSetting), typeof(AutomationProperties), new PropertyMetadata(AutomationLiveSetting.Off));
-		public static DependencyProperty FullDescriptionProperty { get; } = DependencyProperty.RegisterAttached("FullDescription", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
 		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 		public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);
 		public static string GetAutomationId(DependencyObject element) => (string)element.GetValue(AutomationIdProperty);
+		public static DependencyProperty LiveSettingProperty { get; } = DependencyProperty.RegisterAttached("LiveSetting", typeof(AutomationLiveSetting), typeof(AutomationProperties), new PropertyMetadata(AutomationLiveSetting.Off));
 		public static void SetHeadingLevel(DependencyObject element, AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
 		public static void SetAccessibilityView(DependencyObject element, AccessibilityView value) => element.SetValue(AccessibilityViewProperty, value);
 		public static void SetLabeledBy(DependencyObject element, UIElement value) => element.SetValue(LabeledByProperty, value);
 		public static void SetLandmarkType(DependencyObject element, AutomationLandmarkType value) => element.SetValue(LandmarkTypeProperty, value);
 		public static void SetLiveSetting(DependencyObject element, AutomationLiveSetting value) => element.SetValue(LiveSettingProperty, value);
-		public static void SetFullDescription(DependencyObject element, string value) => element.SetValue(FullDescriptionProperty, value);
 	}
 }
 
 namespace Windows.UI.Xaml.Input
 {
 	public enum KeyboardNavigationMode { Local, Cycle, Once }
-	public enum XYFocusKeyboardNavigationMode { Auto, Enabled, Disabled }
 	public interface IHandledEventArgs
 	{
 		bool Handled { get; set; }
-	}
-	public partial class KeyRoutedEventArgs : RoutedEventArgs, IHandledEventArgs
-	{
-		public Windows.System.VirtualKey Key { get; internal set; }
-		public bool Handled { get; set; }
 	}
 }
 
@@ -94,7 +86,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed partial class Storyboard : Timeline
 	{
 		public static DependencyProperty TargetNameProperty { get; } = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
-		public static DependencyProperty TargetPropertyProperty { get; } = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 		public TimelineCollection Children { get; } = new TimelineCollection();
 		public void Begin()
 		{
@@ -108,7 +99,6 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static void SetTarget(Timeline timeline, DependencyObject target) => timeline.Extras["target"] = target;
 		public static void SetTarget(Timeline timeline, Windows.UI.Xaml.Data.ElementNameSubject target) => timeline.Extras["target"] = target;
 		public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
-		public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
 	}
 
 	public partial class ThemeAnimation : Timeline
@@ -140,21 +130,11 @@ namespace Windows.UI.Xaml.Media.Animation
 		public AnimationDirection ContentTranslationDirection { get; set; }
 	}
 	public enum AnimationDirection { Left, Top, Right, Bottom }
-	public partial class DoubleAnimation : Timeline
-	{
-		public double? To { get; set; }
-		public double? From { get; set; }
-	}
-	public partial class ObjectAnimationUsingKeyFrames : Timeline
-	{
-		public IList<ObjectKeyFrame> KeyFrames { get; } = new List<ObjectKeyFrame>();
-	}
 	public partial class ObjectKeyFrame : DependencyObject
 	{
 		public object Value { get; set; }
 		public KeyTime KeyTime { get; set; }
 	}
-	public sealed partial class DiscreteObjectKeyFrame : ObjectKeyFrame { }
 	public struct KeyTime
 	{
 		public TimeSpan TimeSpan { get; set; }
@@ -163,7 +143,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	public partial class Transition : DependencyObject { }
 	public sealed partial class TransitionCollection : List<Transition> { }
 	public sealed partial class ContentThemeTransition : Transition { }
-	public sealed partial class EntranceThemeTransition : Transition { }
 	public sealed partial class AddDeleteThemeTransition : Transition { }
 }
 
@@ -181,10 +160,6 @@ namespace Windows.UI.Xaml.Markup
 		public XamlParseException(string message) : base(message) { }
 	}
 
-	public static partial class XamlReader
-	{
-		public static object Load(string xaml) => throw new NotSupportedException("XAML is not parsed headless");
-	}
 }
 
 namespace Uno.UI.Xaml

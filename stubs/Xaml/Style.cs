@@ -180,11 +180,6 @@ namespace Windows.UI.Xaml
 		internal virtual double Specificity => 0;
 	}
 
-	public partial class StateTrigger : StateTriggerBase
-	{
-		public bool IsActive2 { get; set; }
-		internal override bool IsActive(double width, double height) => IsActive2;
-	}
 
 	public partial class AdaptiveTrigger : StateTriggerBase
 	{

@@ -21,7 +21,6 @@ namespace Windows.UI.Xaml
 	public enum ElementSoundMode { Default, FocusOnly, Off }
 	public enum FocusState { Unfocused, Pointer, Keyboard, Programmatic }
 	public enum GridUnitType { Auto, Pixel, Star }
-	public enum DurationType { Automatic, TimeSpan, Forever }
 
 	public partial class RoutedEventArgs : EventArgs
 	{
@@ -52,20 +51,14 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty RenderTransformProperty { get; } = DependencyProperty.Register("RenderTransform", typeof(Transform), typeof(UIElement), new PropertyMetadata(null));
 		public static DependencyProperty UseLayoutRoundingProperty { get; } = DependencyProperty.Register("UseLayoutRounding", typeof(bool), typeof(UIElement), new PropertyMetadata(true));
 		public static DependencyProperty IsTabStopProperty { get; } = DependencyProperty.Register("IsTabStop", typeof(bool), typeof(UIElement), new PropertyMetadata(true));
-		public static DependencyProperty TabFocusNavigationProperty { get; } = DependencyProperty.Register("TabFocusNavigation", typeof(Input.KeyboardNavigationMode), typeof(UIElement), new PropertyMetadata(Input.KeyboardNavigationMode.Local));
-		public static DependencyProperty FocusVisualPrimaryBrushProperty { get; } = DependencyProperty.Register("FocusVisualPrimaryBrush", typeof(Brush), typeof(UIElement), new PropertyMetadata(null));
-		public static DependencyProperty FocusVisualSecondaryBrushProperty { get; } = DependencyProperty.Register("FocusVisualSecondaryBrush", typeof(Brush), typeof(UIElement), new PropertyMetadata(null));
 
 		public Visibility Visibility { get => (Visibility)GetValue(VisibilityProperty); set => SetValue(VisibilityProperty, value); }
 		public double Opacity { get => (double)GetValue(OpacityProperty); set => SetValue(OpacityProperty, value); }
 		public bool IsHitTestVisible { get => (bool)GetValue(IsHitTestVisibleProperty); set => SetValue(IsHitTestVisibleProperty, value); }
 		public Transform RenderTransform { get => (Transform)GetValue(RenderTransformProperty); set => SetValue(RenderTransformProperty, value); }
 		public bool UseLayoutRounding { get => (bool)GetValue(UseLayoutRoundingProperty); set => SetValue(UseLayoutRoundingProperty, value); }
-		public Input.KeyboardNavigationMode TabFocusNavigation { get => (Input.KeyboardNavigationMode)GetValue(TabFocusNavigationProperty); set => SetValue(TabFocusNavigationProperty, value); }
 		public Point RenderTransformOrigin { get; set; }
 		public bool AllowFocusOnInteraction { get; set; }
-		public Brush FocusVisualPrimaryBrush { get => (Brush)GetValue(FocusVisualPrimaryBrushProperty); set => SetValue(FocusVisualPrimaryBrushProperty, value); }
-		public Brush FocusVisualSecondaryBrush { get => (Brush)GetValue(FocusVisualSecondaryBrushProperty); set => SetValue(FocusVisualSecondaryBrushProperty, value); }
 
 		internal UIElement VisualParent;
 		internal bool IsLive;
@@ -236,7 +229,6 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty VerticalAlignmentProperty { get; } = DependencyProperty.Register("VerticalAlignment", typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
 		public static DependencyProperty BackgroundProperty { get; } = DependencyProperty.Register("Background", typeof(Brush), typeof(FrameworkElement), new PropertyMetadata(null));
 		public static DependencyProperty FlowDirectionProperty { get; } = DependencyProperty.Register("FlowDirection", typeof(FlowDirection), typeof(FrameworkElement), new PropertyMetadata(FlowDirection.LeftToRight));
-		public static DependencyProperty RequestedThemeProperty { get; } = DependencyProperty.Register("RequestedTheme", typeof(ElementTheme), typeof(FrameworkElement), new PropertyMetadata(ElementTheme.Default));
 
 		private ResourceDictionary _resources;
 		private DependencyObject _templatedParent;
@@ -257,7 +249,6 @@ namespace Windows.UI.Xaml
 		public HorizontalAlignment HorizontalAlignment { get => (HorizontalAlignment)GetValue(HorizontalAlignmentProperty); set => SetValue(HorizontalAlignmentProperty, value); }
 		public VerticalAlignment VerticalAlignment { get => (VerticalAlignment)GetValue(VerticalAlignmentProperty); set => SetValue(VerticalAlignmentProperty, value); }
 		public FlowDirection FlowDirection { get => (FlowDirection)GetValue(FlowDirectionProperty); set => SetValue(FlowDirectionProperty, value); }
-		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
 		public double ActualWidth => 0;
 		public double ActualHeight => 0;
 		public bool IsParsing { get => _isParsing; set => SetIsParsing(value); }

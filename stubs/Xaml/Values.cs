@@ -25,7 +25,6 @@ namespace Windows.Foundation
 		public double Width { get; set; }
 		public double Height { get; set; }
 	}
-	public interface IAsyncAction { }
 }
 
 namespace Windows.UI
@@ -145,12 +144,6 @@ namespace Windows.UI.Xaml.Media
 		public Windows.UI.Color Color { get => (Windows.UI.Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
 	}
 
-	public partial class AcrylicBrush : SolidColorBrush
-	{
-		public Windows.UI.Color TintColor { get; set; }
-		public double TintOpacity { get; set; }
-		public Windows.UI.Color FallbackColor { get; set; }
-	}
 
 	public partial class FontFamily
 	{
@@ -165,13 +158,7 @@ namespace Windows.UI.Xaml.Media
 		public double X { get; set; }
 		public double Y { get; set; }
 	}
-	public partial class ScaleTransform : Transform
-	{
-		public double ScaleX { get; set; } = 1;
-		public double ScaleY { get; set; } = 1;
-	}
 	public partial class Geometry : DependencyObject { }
-	public partial class RectangleGeometry : Geometry { }
 	public enum Stretch { None, Fill, Uniform, UniformToFill }
 
 	public enum RevealBrushState { Normal, PointerOver, Pressed }
