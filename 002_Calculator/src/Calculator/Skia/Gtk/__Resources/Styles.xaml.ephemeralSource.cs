@@ -82,7 +82,7 @@ namespace Calculator.Skia.Gtk.__Resources
 				);
 				// Only the content appears in the accessibility tree, not the layout wrapper
 				// around it.
-				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c134, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Content);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c134, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 				((global::Windows.UI.Xaml.UIElement)c134)
 				.SetBinding(
 					global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty,
