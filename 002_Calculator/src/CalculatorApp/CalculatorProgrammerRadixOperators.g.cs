@@ -70,8 +70,8 @@ namespace CalculatorApp
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, this.__nameScope);
 			var that = this;
 			this.IsParsing = true;
-			// The keys of __InnerInitializeComponent sit in a flat one-column grid, where they
-			// overlap; they are taken out of it (an element has one parent) and placed below.
+			// The keys of __InnerInitializeComponent sit in a flat grid, where they overlap;
+			// they are taken out of it (an element has one parent) and placed below.
 			((global::Windows.UI.Xaml.Controls.Panel)this.Content).Children.Clear();
 			divideButton.ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Divide;
 			divideButton.Content = "\uE94A";
