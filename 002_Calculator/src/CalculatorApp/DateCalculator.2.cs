@@ -102,8 +102,10 @@ namespace CalculatorApp
                 Content = GetUidString("SubtractOption/Content"),
             };
             SubtractOption = subtractOption;
+            Grid.SetColumn(subtractOption, 1);
             optionsGrid.Children.Add(subtractOption);
 
+            Grid.SetRow(optionsGrid, 4);
             grid.Children.Add(optionsGrid);
 
             // Years / months / days offset
@@ -131,6 +133,7 @@ namespace CalculatorApp
                 MinWidth = 84,
             };
             YearsValue = yearsValue;
+            Grid.SetRow(yearsValue, 1);
             offsetGrid.Children.Add(yearsValue);
 
             var monthsLabel = new TextBlock
@@ -141,6 +144,7 @@ namespace CalculatorApp
                 Text = GetUidString("MonthsLabel/Text"),
             };
             MonthsLabel = monthsLabel;
+            Grid.SetColumn(monthsLabel, 1);
             offsetGrid.Children.Add(monthsLabel);
 
             var monthsValue = new ComboBox
@@ -150,6 +154,8 @@ namespace CalculatorApp
                 Margin = new Thickness(12, 0, 12, 0),
             };
             MonthsValue = monthsValue;
+            Grid.SetRow(monthsValue, 1);
+            Grid.SetColumn(monthsValue, 1);
             offsetGrid.Children.Add(monthsValue);
 
             var daysLabel = new TextBlock
@@ -160,6 +166,7 @@ namespace CalculatorApp
                 Text = GetUidString("DaysLabel/Text"),
             };
             DaysLabel = daysLabel;
+            Grid.SetColumn(daysLabel, 2);
             offsetGrid.Children.Add(daysLabel);
 
             var daysValue = new ComboBox
@@ -168,8 +175,11 @@ namespace CalculatorApp
                 MinWidth = 84,
             };
             DaysValue = daysValue;
+            Grid.SetRow(daysValue, 1);
+            Grid.SetColumn(daysValue, 2);
             offsetGrid.Children.Add(daysValue);
 
+            Grid.SetRow(offsetGrid, 6);
             grid.Children.Add(offsetGrid);
 
             // Resulting date
@@ -177,6 +187,7 @@ namespace CalculatorApp
             {
                 Text = GetUidString("DateLabel/Text"),
             };
+            Grid.SetRow(dateLabel, 8);
             grid.Children.Add(dateLabel);
 
             var dateResultLabel = new TextBlock
@@ -185,6 +196,7 @@ namespace CalculatorApp
                 FontWeight = FontWeights.SemiBold,
             };
             DateResultLabel = dateResultLabel;
+            Grid.SetRow(dateResultLabel, 9);
             grid.Children.Add(dateResultLabel);
 
             return grid;
