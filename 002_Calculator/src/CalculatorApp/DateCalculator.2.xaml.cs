@@ -123,9 +123,9 @@ namespace CalculatorApp
 
                 case DateCalcEnums.DateCalculationMode.SubtractDate:
                     ViewModel.IsDateDiffMode = false;
-                    // In subtract mode, IsAddMode follows the current state of SubtractOption: it
-                    // stays true unless that button is already checked.
-                    ViewModel.IsAddMode = SubtractOption.IsChecked != true;
+                    // In subtract mode, IsAddMode is false; the bound SubtractOption then shows as
+                    // checked.
+                    ViewModel.IsAddMode = false;
                     break;
 
                 default:
