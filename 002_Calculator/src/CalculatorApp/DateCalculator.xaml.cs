@@ -125,12 +125,12 @@ namespace CalculatorApp
                 var pointerOver = new VisualState { Name = "PointerOver" };
                 pointerOver.Setters.Add(CreateSetter(backgroundElement, "Background", "SystemControlHighlightTransparentBrush"));
                 pointerOver.Setters.Add(CreateSetter(selectedContentPresenter, "Foreground", "SystemControlHighlightAltBaseMediumHighBrush"));
-                pointerOver.Setters.Add(CreateSetter(dropDownGlyph, "Fill", "SystemControlHighlightAltBaseMediumHighBrush"));
+                pointerOver.Setters.Add(CreateSetter(dropDownGlyph, "Foreground", "SystemControlHighlightAltBaseMediumHighBrush"));
 
                 var pressed = new VisualState { Name = "Pressed" };
                 pressed.Setters.Add(CreateSetter(backgroundElement, "Background", "SystemControlHighlightTransparentBrush"));
                 pressed.Setters.Add(CreateSetter(selectedContentPresenter, "Foreground", "SystemControlHighlightAltBaseMediumBrush"));
-                pressed.Setters.Add(CreateSetter(dropDownGlyph, "Fill", "SystemControlHighlightAltBaseMediumBrush"));
+                pressed.Setters.Add(CreateSetter(dropDownGlyph, "Foreground", "SystemControlHighlightAltBaseMediumBrush"));
 
                 var commonStates = new VisualStateGroup { Name = "CommonStates" };
                 commonStates.States.Add(new VisualState { Name = "Normal" });
