@@ -20,18 +20,18 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class fp
+		private sealed partial class ElementBuilder
 		{
 			internal void ApplyClearButton(global::CalculatorApp.Controls.CalculatorButton c81)
 			{
 				this.__that._component_33 = c81;
-				cvs.__nameScope.RegisterName("clearButton", c81);
+				__owner.__nameScope.RegisterName("clearButton", c81);
 				this.__that.clearButton = c81;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c81, "clearButton");
 				Grid.SetColumn(c81, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c81, @"clearButton");
-				cvs.__nameScope.RegisterName(@"", c81);
+				__owner.__nameScope.RegisterName(@"", c81);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c81, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "clearButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c81, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c81, (global::System.String) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "clearButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -41,14 +41,14 @@ namespace CalculatorApp
 			internal void ApplyBackSpaceButton(global::CalculatorApp.Controls.CalculatorButton c82)
 			{
 				this.__that._component_34 = c82;
-				cvs.__nameScope.RegisterName("backSpaceButton", c82);
+				__owner.__nameScope.RegisterName("backSpaceButton", c82);
 				this.__that.backSpaceButton = c82;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c82, "backSpaceButton");
 				Grid.SetColumn(c82, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "CalculatorFontFamily", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c82, @"backSpaceButton");
-				cvs.__nameScope.RegisterName(@"", c82);
+				__owner.__nameScope.RegisterName(@"", c82);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c82, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "backSpaceButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c82, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c82, (global::System.String) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "backSpaceButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -57,7 +57,7 @@ namespace CalculatorApp
 			}
 			internal void ApplyDisplayControls(global::Windows.UI.Xaml.Controls.Grid c83)
 			{
-				cvs.__nameScope.RegisterName("DisplayControls", c83);
+				__owner.__nameScope.RegisterName("DisplayControls", c83);
 				this.__that.DisplayControls = c83;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c83, "DisplayControls");
 				Grid.SetRow(c83, 4);
@@ -71,14 +71,14 @@ namespace CalculatorApp
 			internal void ApplyPiButton(global::CalculatorApp.Controls.CalculatorButton c84)
 			{
 				this.__that._component_35 = c84;
-				cvs.__nameScope.RegisterName("piButton", c84);
+				__owner.__nameScope.RegisterName("piButton", c84);
 				this.__that.piButton = c84;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c84, "piButton");
 				Grid.SetRow(c84, 5);
 				Grid.SetColumn(c84, 5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c84, @"piButton");
-				cvs.__nameScope.RegisterName(@"", c84);
+				__owner.__nameScope.RegisterName(@"", c84);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c84, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "piButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c84, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c84, (global::System.String) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "piButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -88,14 +88,14 @@ namespace CalculatorApp
 			internal void ApplyFactorialButton(global::CalculatorApp.Controls.CalculatorButton c85)
 			{
 				this.__that._component_36 = c85;
-				cvs.__nameScope.RegisterName("factorialButton", c85);
+				__owner.__nameScope.RegisterName("factorialButton", c85);
 				this.__that.factorialButton = c85;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c85, "factorialButton");
 				Grid.SetRow(c85, 6);
 				Grid.SetColumn(c85, 5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c85, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c85, @"factorialButton");
-				cvs.__nameScope.RegisterName(@"", c85);
+				__owner.__nameScope.RegisterName(@"", c85);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c85, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "factorialButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c85, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c85, (global::System.String) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "factorialButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -105,14 +105,14 @@ namespace CalculatorApp
 			internal void ApplyNegateButton(global::CalculatorApp.Controls.CalculatorButton c86)
 			{
 				this.__that._component_37 = c86;
-				cvs.__nameScope.RegisterName("negateButton", c86);
+				__owner.__nameScope.RegisterName("negateButton", c86);
 				this.__that.negateButton = c86;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c86, "negateButton");
 				Grid.SetRow(c86, 7);
 				Grid.SetColumn(c86, 5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c86, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c86, @"negateButton");
-				cvs.__nameScope.RegisterName(@"", c86);
+				__owner.__nameScope.RegisterName(@"", c86);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c86, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "negateButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				c86.SetBinding(
 					global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty,
@@ -121,7 +121,7 @@ namespace CalculatorApp
 						{
 							Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 						},
-						cvw ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyNegateEnabledBinding)
+						__negateEnabledBinding ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyNegateEnabledBinding)
 					)
 				);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c86, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
@@ -131,11 +131,11 @@ namespace CalculatorApp
 			}
 			internal global::Windows.UI.Xaml.Data.Binding ApplyNegateEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, cvv ??= new global::System.Func<object, global::System.ValueTuple<bool, object>>(GetNegateEnabledSource), null, new string[] { "Model.IsNegateEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, __negateEnabledSource ??= new global::System.Func<object, global::System.ValueTuple<bool, object>>(GetNegateEnabledSource), null, new string[] { "Model.IsNegateEnabled" });
 			}
 			internal global::System.ValueTuple<bool, object> GetNegateEnabledSource(object ___ctx)
 			{
-				if (___ctx is CalculatorApp.CalculatorScientificOperators ___typedCtx && cvs.TryGetInstance_xBind_2(___typedCtx, out var ___instance))
+				if (___ctx is CalculatorApp.CalculatorScientificOperators ___typedCtx && __owner.TryGetInstance_xBind_2(___typedCtx, out var ___instance))
 				{
 					return (true, ___instance);
 				}
@@ -144,7 +144,7 @@ namespace CalculatorApp
 			internal void ApplyOpenParenthesisButton(global::CalculatorApp.Controls.CalculatorButton c87)
 			{
 				this.__that._component_38 = c87;
-				cvs.__nameScope.RegisterName("openParenthesisButton", c87);
+				__owner.__nameScope.RegisterName("openParenthesisButton", c87);
 				this.__that.openParenthesisButton = c87;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c87, "openParenthesisButton");
 				Grid.SetRow(c87, 8);
@@ -166,7 +166,7 @@ namespace CalculatorApp
 							Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay,
 							Converter = (global::Windows.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ZeroToEmptyStringConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 						},
-						cvy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyOpenParenthesisCountBinding)
+						__openParenthesisCountBinding ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyOpenParenthesisCountBinding)
 					)
 				);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c87, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
@@ -176,11 +176,11 @@ namespace CalculatorApp
 			}
 			internal global::Windows.UI.Xaml.Data.Binding ApplyOpenParenthesisCountBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, cvx ??= new global::System.Func<object, global::System.ValueTuple<bool, object>>(GetOpenParenthesisCountSource), null, new string[] { "Model.OpenParenthesisCount" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, __openParenthesisCountSource ??= new global::System.Func<object, global::System.ValueTuple<bool, object>>(GetOpenParenthesisCountSource), null, new string[] { "Model.OpenParenthesisCount" });
 			}
 			internal global::System.ValueTuple<bool, object> GetOpenParenthesisCountSource(object ___ctx)
 			{
-				if (___ctx is CalculatorApp.CalculatorScientificOperators ___typedCtx && cvs.TryGetInstance_xBind_3(___typedCtx, out var ___instance))
+				if (___ctx is CalculatorApp.CalculatorScientificOperators ___typedCtx && __owner.TryGetInstance_xBind_3(___typedCtx, out var ___instance))
 				{
 					return (true, ___instance);
 				}
@@ -189,14 +189,14 @@ namespace CalculatorApp
 			internal void ApplyCloseParenthesisButton(global::CalculatorApp.Controls.CalculatorButton c88)
 			{
 				this.__that._component_39 = c88;
-				cvs.__nameScope.RegisterName("closeParenthesisButton", c88);
+				__owner.__nameScope.RegisterName("closeParenthesisButton", c88);
 				this.__that.closeParenthesisButton = c88;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c88, "closeParenthesisButton");
 				Grid.SetRow(c88, 8);
 				Grid.SetColumn(c88, 6);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c88, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c88, @"closeParenthesisButton");
-				cvs.__nameScope.RegisterName(@"", c88);
+				__owner.__nameScope.RegisterName(@"", c88);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c88, Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "closeParenthesisButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name") );
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c88, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(c88, (global::System.String) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "closeParenthesisButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -206,7 +206,7 @@ namespace CalculatorApp
 			internal void ApplyNumberPad(global::CalculatorApp.NumberPad c89)
 			{
 				this.__that._component_40 = c89;
-				cvs.__nameScope.RegisterName("NumberPad", c89);
+				__owner.__nameScope.RegisterName("NumberPad", c89);
 				this.__that.NumberPad = c89;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c89, "NumberPad");
 				Grid.SetRow(c89, 5);

@@ -25,8 +25,8 @@ namespace CalculatorApp
 		/// <summary>
 		/// The builders of the generated parts, each reaching this control as its owner.
 		/// </summary>
-		private fp __fpInstance;
-		private fp __fp => __fpInstance ??= new fp(this);
+		private ElementBuilder __elementBuilderInstance;
+		private ElementBuilder __elementBuilder => __elementBuilderInstance ??= new ElementBuilder(this);
 		private LayoutBuilder __layoutBuilderInstance;
 		private LayoutBuilder __layoutBuilder => __layoutBuilderInstance ??= new LayoutBuilder(this);
 		private XamlApplyHandler __xamlApplyHandlerInstance;
@@ -873,28 +873,28 @@ namespace CalculatorApp
 			}
 		}
 
-		private sealed partial class fp
+		private sealed partial class ElementBuilder
 		{
 			private readonly global::CalculatorApp.CalculatorScientificOperators __that;
 			/// <summary>The owner again, as the builders reach its name scope and x:Bind sources.</summary>
-			private readonly global::CalculatorApp.CalculatorScientificOperators cvs;
-			private global::System.Func<object, (bool, object)> cvt;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cvu;
-			private global::System.Func<object, (bool, object)> cvv;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cvw;
-			private global::System.Func<object, (bool, object)> cvx;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cvy;
+			private readonly global::CalculatorApp.CalculatorScientificOperators __owner;
+			private global::System.Func<object, (bool, object)> __shiftEnabledSource;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler __shiftEnabledBinding;
+			private global::System.Func<object, (bool, object)> __negateEnabledSource;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler __negateEnabledBinding;
+			private global::System.Func<object, (bool, object)> __openParenthesisCountSource;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler __openParenthesisCountBinding;
 
-			internal fp(global::CalculatorApp.CalculatorScientificOperators owner)
+			internal ElementBuilder(global::CalculatorApp.CalculatorScientificOperators owner)
 			{
 				__that = owner;
-				cvs = owner;
+				__owner = owner;
 			}
 
 			internal void BuildXPower2Button(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_0 = button;
-				cvs.__nameScope.RegisterName("xpower2Button", button);
+				__owner.__nameScope.RegisterName("xpower2Button", button);
 				__that.xpower2Button = button;
 				InitializeButton(button, "xpower2Button", null, "SymbolOperatorButtonStyle");
 				SetBaseUri(button);
@@ -906,7 +906,7 @@ namespace CalculatorApp
 			internal void BuildPowerButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_1 = button;
-				cvs.__nameScope.RegisterName("powerButton", button);
+				__owner.__nameScope.RegisterName("powerButton", button);
 				__that.powerButton = button;
 				InitializeButton(button, "powerButton", 1, "SymbolOperatorButtonStyle");
 				SetBaseUri(button);
@@ -919,7 +919,7 @@ namespace CalculatorApp
 			internal void BuildSinButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_2 = button;
-				cvs.__nameScope.RegisterName("sinButton", button);
+				__owner.__nameScope.RegisterName("sinButton", button);
 				__that.sinButton = button;
 				InitializeButton(button, "sinButton", 2, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");
@@ -932,7 +932,7 @@ namespace CalculatorApp
 			internal void BuildCosButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_3 = button;
-				cvs.__nameScope.RegisterName("cosButton", button);
+				__owner.__nameScope.RegisterName("cosButton", button);
 				__that.cosButton = button;
 				InitializeButton(button, "cosButton", 3, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");

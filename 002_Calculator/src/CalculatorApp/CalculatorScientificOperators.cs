@@ -17,23 +17,23 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class fp
+		private sealed partial class ElementBuilder
 		{
 			/// <summary>
 			/// Builds the natural-log key in column 2 of its row. It is registered under its name
 			/// and stored in a field so code-behind and UI automation can find it by the same
 			/// identifier.
 			/// </summary>
-			internal void cyq(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildLogBaseEButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_23 = button;
-				cvs.__nameScope.RegisterName("logBaseEButton", button);
+				__owner.__nameScope.RegisterName("logBaseEButton", button);
 				__that.logBaseEButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "logBaseEButton");
 				Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "logBaseEButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "logBaseEButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				// The base URI is set before the localized name is read again and converted. The
 				// second SetName replaces the value from the first, so the converted resource
@@ -52,16 +52,16 @@ namespace CalculatorApp
 			/// Builds the DMS key in column 3, next to the log key. It uses the same style and a
 			/// localized virtual-key shortcut.
 			/// </summary>
-			internal void cyr(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDmsButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_24 = button;
-				cvs.__nameScope.RegisterName("dmsButton", button);
+				__owner.__nameScope.RegisterName("dmsButton", button);
 				__that.dmsButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "dmsButton");
 				Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "dmsButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "dmsButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "dmsButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -72,16 +72,16 @@ namespace CalculatorApp
 			/// Builds the degrees key in column 4. Unlike its neighbours it gets no keyboard
 			/// shortcut here, so it responds only to pointer or touch input and automation.
 			/// </summary>
-			internal void cys(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDegreesButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_25 = button;
-				cvs.__nameScope.RegisterName("degreesButton", button);
+				__owner.__nameScope.RegisterName("degreesButton", button);
 				__that.degreesButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "degreesButton");
 				Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "degreesButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "degreesButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "degreesButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -91,9 +91,9 @@ namespace CalculatorApp
 			/// InvRow2 sits in row 1 of its parent. It is only named and positioned here; its
 			/// children are added elsewhere.
 			/// </summary>
-			internal void cyt(Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildInvRow2(Windows.UI.Xaml.Controls.Grid grid)
 			{
-				cvs.__nameScope.RegisterName("InvRow2", grid);
+				__owner.__nameScope.RegisterName("InvRow2", grid);
 				__that.InvRow2 = grid;
 				Windows.UI.Xaml.Controls.Grid.SetRow(grid, 1);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
@@ -104,9 +104,9 @@ namespace CalculatorApp
 			/// 3, and ColumnSpan 5 from column 5 covers columns 5 to 9. Moving it would overlap the
 			/// shift toggle at row 4 or the StandardOperators block at column 9.
 			/// </summary>
-			internal void cyu(Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildScientificFunctions(Windows.UI.Xaml.Controls.Grid grid)
 			{
-				cvs.__nameScope.RegisterName("ScientificFunctions", grid);
+				__owner.__nameScope.RegisterName("ScientificFunctions", grid);
 				__that.ScientificFunctions = grid;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(grid, "ScientificFunctions");
 				Windows.UI.Xaml.Controls.Grid.SetRowSpan(grid, 4);
@@ -124,10 +124,10 @@ namespace CalculatorApp
 			/// ScientificFunctions block, which covers rows 0 to 3. Its enabled state depends on
 			/// the layout and on the error state through the binding below.
 			/// </summary>
-			internal void cyv(Windows.UI.Xaml.Controls.Primitives.ToggleButton toggle)
+			internal void BuildShiftButton(Windows.UI.Xaml.Controls.Primitives.ToggleButton toggle)
 			{
 				__that._component_26 = toggle;
-				cvs.__nameScope.RegisterName("shiftButton", toggle);
+				__owner.__nameScope.RegisterName("shiftButton", toggle);
 				__that.shiftButton = toggle;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(toggle, "shiftButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(toggle, 4);
@@ -137,7 +137,7 @@ namespace CalculatorApp
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(toggle, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(toggle, global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "CalculatorFontFamily", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(toggle, "shiftButton");
-				cvs.__nameScope.RegisterName("", toggle);
+				__owner.__nameScope.RegisterName("", toggle);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(toggle, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "shiftButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				// The handler captures a weak reference to the owning control, not the control
 				// itself, so the toggle's event list does not keep the whole panel alive. If the
@@ -151,13 +151,13 @@ namespace CalculatorApp
 					(shiftButton_Check_WeakRef.Target as global::CalculatorApp.CalculatorScientificOperators)?.shiftButton_Check(shiftButton_Check_sender, shiftButton_Check_e);
 				};
 				// IsEnabled comes from a OneWay binding, so setting IsEnabled directly in code is
-				// overwritten on the next source change. The cvu delegate is created on first use
-				// and reused for later toggles.
+				// overwritten on the next source change. The __shiftEnabledBinding delegate is created
+				// on first use and reused for later toggles.
 				toggle.SetBinding(
 					global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						cvu ?? (cvu = cyw)
+						__shiftEnabledBinding ?? (__shiftEnabledBinding = ApplyShiftEnabledBinding)
 					)
 				);
 				// Each subscription takes its own weak reference for the same reason as the
@@ -185,16 +185,16 @@ namespace CalculatorApp
 			/// property on the control without updating this list leaves the toggle's enabled state
 			/// stale.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding cyw(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding ApplyShiftEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, cvt ?? (cvt = cyx), null, new string[] { "IsWideLayout", "IsErrorVisualState" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, __shiftEnabledSource ?? (__shiftEnabledSource = GetShiftEnabledSource), null, new string[] { "IsWideLayout", "IsErrorVisualState" });
 			}
 			/// <summary>
 			/// Resolves the source object for the shift toggle's IsEnabled binding. The tuple's
 			/// first item says whether a value was found, so a false result leaves the binding
 			/// without a value rather than pushing null into IsEnabled.
 			/// </summary>
-			internal (bool, object) cyx(object ___ctx)
+			internal (bool, object) GetShiftEnabledSource(object ___ctx)
 			{
 				var owner = ___ctx as global::CalculatorApp.CalculatorScientificOperators;
 				// The context can be another type or null while the tree is being torn down or
@@ -206,7 +206,7 @@ namespace CalculatorApp
 
 				// Fails the same way when the helper cannot supply an instance for this owner, so
 				// the binding only updates once it can.
-				if (!cvs.TryGetInstance_xBind_1(owner, out object instance))
+				if (!__owner.TryGetInstance_xBind_1(owner, out object instance))
 				{
 					return (false, null);
 				}
@@ -218,16 +218,16 @@ namespace CalculatorApp
 			/// The character comes from the localized resources, so the typed symbol can change
 			/// with the language.
 			/// </summary>
-			internal void cyy(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDivideButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_27 = button;
-				cvs.__nameScope.RegisterName("divideButton", button);
+				__owner.__nameScope.RegisterName("divideButton", button);
 				__that.divideButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "divideButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(button, 0);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "divideButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "divideButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "divideButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -238,16 +238,16 @@ namespace CalculatorApp
 			/// <summary>
 			/// Multiply key in row 1 of StandardOperators.
 			/// </summary>
-			internal void cyz(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildMultiplyButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_28 = button;
-				cvs.__nameScope.RegisterName("multiplyButton", button);
+				__owner.__nameScope.RegisterName("multiplyButton", button);
 				__that.multiplyButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "multiplyButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(button, 1);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "multiplyButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "multiplyButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetCharacter(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "multiplyButton/[using:CalculatorApp.Common]KeyboardShortcutManager.Character")));
@@ -257,16 +257,16 @@ namespace CalculatorApp
 			/// <summary>
 			/// Minus key in row 2 of StandardOperators.
 			/// </summary>
-			internal void cza(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildMinusButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_29 = button;
-				cvs.__nameScope.RegisterName("minusButton", button);
+				__owner.__nameScope.RegisterName("minusButton", button);
 				__that.minusButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "minusButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "minusButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "minusButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetCharacter(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "minusButton/[using:CalculatorApp.Common]KeyboardShortcutManager.Character")));
@@ -276,16 +276,16 @@ namespace CalculatorApp
 			/// <summary>
 			/// Plus key in row 3 of StandardOperators.
 			/// </summary>
-			internal void czb(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildPlusButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_30 = button;
-				cvs.__nameScope.RegisterName("plusButton", button);
+				__owner.__nameScope.RegisterName("plusButton", button);
 				__that.plusButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "plusButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(button, 3);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "plusButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "plusButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "plusButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
@@ -297,16 +297,16 @@ namespace CalculatorApp
 			/// so either a dedicated key or a typed character can trigger it. Both come from the
 			/// localized resources.
 			/// </summary>
-			internal void czc(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildEqualButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_31 = button;
-				cvs.__nameScope.RegisterName("equalButton", button);
+				__owner.__nameScope.RegisterName("equalButton", button);
 				__that.equalButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "equalButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccentCalcButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "equalButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "equalButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetVirtualKey(button, (global::CalculatorApp.Common.MyVirtualKey)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::CalculatorApp.Common.MyVirtualKey), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "equalButton/[using:CalculatorApp.Common]KeyboardShortcutManager.VirtualKey")));
@@ -319,9 +319,9 @@ namespace CalculatorApp
 			/// rows. The divide, multiply, minus, plus and equals keys take rows 0 to 4 inside it,
 			/// so a sixth key needs another row here.
 			/// </summary>
-			internal void czd(Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildStandardOperators(Windows.UI.Xaml.Controls.Grid grid)
 			{
-				cvs.__nameScope.RegisterName("StandardOperators", grid);
+				__owner.__nameScope.RegisterName("StandardOperators", grid);
 				__that.StandardOperators = grid;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(grid, "StandardOperators");
 				Windows.UI.Xaml.Controls.Grid.SetRow(grid, 4);
@@ -338,15 +338,15 @@ namespace CalculatorApp
 			/// column 0, of its parent grid. Adding another element there without positions puts
 			/// the two in the same cell.
 			/// </summary>
-			internal void cze(CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildClearEntryButton(CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_32 = button;
-				cvs.__nameScope.RegisterName("clearEntryButton", button);
+				__owner.__nameScope.RegisterName("clearEntryButton", button);
 				__that.clearEntryButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "clearEntryButton");
 				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "clearEntryButton");
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "clearEntryButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, (string)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "clearEntryButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));

@@ -13,7 +13,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class fp
+		private sealed partial class ElementBuilder
 		{
 			private const string AutomationNameProperty = "[using:Windows.UI.Xaml.Automation]AutomationProperties.Name";
 			private const string ShortcutPropertyPrefix = "[using:CalculatorApp.Common]KeyboardShortcutManager.";
@@ -24,7 +24,7 @@ namespace CalculatorApp
 			internal void BuildTanButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_4 = button;
-				cvs.__nameScope.RegisterName("tanButton", button);
+				__owner.__nameScope.RegisterName("tanButton", button);
 				__that.tanButton = button;
 				InitializeButton(button, "tanButton", 4, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");
@@ -37,7 +37,7 @@ namespace CalculatorApp
 			internal void BuildSinhButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_5 = button;
-				cvs.__nameScope.RegisterName("sinhButton", button);
+				__owner.__nameScope.RegisterName("sinhButton", button);
 				__that.sinhButton = button;
 				InitializeButton(button, "sinhButton", 2, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityConverter");
@@ -50,7 +50,7 @@ namespace CalculatorApp
 			internal void BuildCoshButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_6 = button;
-				cvs.__nameScope.RegisterName("coshButton", button);
+				__owner.__nameScope.RegisterName("coshButton", button);
 				__that.coshButton = button;
 				InitializeButton(button, "coshButton", 3, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityConverter");
@@ -63,7 +63,7 @@ namespace CalculatorApp
 			internal void BuildTanhButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_7 = button;
-				cvs.__nameScope.RegisterName("tanhButton", button);
+				__owner.__nameScope.RegisterName("tanhButton", button);
 				__that.tanhButton = button;
 				InitializeButton(button, "tanhButton", 4, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityConverter");
@@ -75,7 +75,7 @@ namespace CalculatorApp
 
 			internal void BuildRow1(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
-				cvs.__nameScope.RegisterName("Row1", grid);
+				__owner.__nameScope.RegisterName("Row1", grid);
 				__that.Row1 = grid;
 				SetBaseUri(grid);
 				((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
@@ -83,38 +83,38 @@ namespace CalculatorApp
 
 			internal void BuildColumnCX0(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				cvs.__nameScope.RegisterName("CX0", column);
+				__owner.__nameScope.RegisterName("CX0", column);
 				__that.CX0 = column;
 			}
 
 			internal void BuildColumnCX1(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				cvs.__nameScope.RegisterName("CX1", column);
+				__owner.__nameScope.RegisterName("CX1", column);
 				__that.CX1 = column;
 			}
 
 			internal void BuildColumnCX2(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				cvs.__nameScope.RegisterName("CX2", column);
+				__owner.__nameScope.RegisterName("CX2", column);
 				__that.CX2 = column;
 			}
 
 			internal void BuildColumnCx3(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				cvs.__nameScope.RegisterName("Cx3", column);
+				__owner.__nameScope.RegisterName("Cx3", column);
 				__that.Cx3 = column;
 			}
 
 			internal void BuildColumnCX4(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				cvs.__nameScope.RegisterName("CX4", column);
+				__owner.__nameScope.RegisterName("CX4", column);
 				__that.CX4 = column;
 			}
 
 			internal void BuildXPower3Button(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_8 = button;
-				cvs.__nameScope.RegisterName("xpower3Button", button);
+				__owner.__nameScope.RegisterName("xpower3Button", button);
 				__that.xpower3Button = button;
 				InitializeButton(button, "xpower3Button", null, "SymbolOperatorButtonStyle");
 				SetBaseUri(button);
@@ -127,7 +127,7 @@ namespace CalculatorApp
 			internal void BuildYSquareRootButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_9 = button;
-				cvs.__nameScope.RegisterName("ySquareRootButton", button);
+				__owner.__nameScope.RegisterName("ySquareRootButton", button);
 				__that.ySquareRootButton = button;
 				InitializeButton(button, "ySquareRootButton", 1, "SymbolOperatorButtonStyle");
 				SetBaseUri(button);
@@ -139,7 +139,7 @@ namespace CalculatorApp
 			internal void BuildInvSinButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_10 = button;
-				cvs.__nameScope.RegisterName("invsinButton", button);
+				__owner.__nameScope.RegisterName("invsinButton", button);
 				__that.invsinButton = button;
 				InitializeButton(button, "invsinButton", 2, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");
@@ -153,7 +153,7 @@ namespace CalculatorApp
 			internal void BuildInvCosButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_11 = button;
-				cvs.__nameScope.RegisterName("invcosButton", button);
+				__owner.__nameScope.RegisterName("invcosButton", button);
 				__that.invcosButton = button;
 				InitializeButton(button, "invcosButton", 3, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");
@@ -167,7 +167,7 @@ namespace CalculatorApp
 			internal void BuildInvTanButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_12 = button;
-				cvs.__nameScope.RegisterName("invtanButton", button);
+				__owner.__nameScope.RegisterName("invtanButton", button);
 				__that.invtanButton = button;
 				InitializeButton(button, "invtanButton", 4, "OperatorButtonStyle");
 				BindVisibilityToHyperbolic(button, "BooleanToVisibilityNegationConverter");
@@ -187,7 +187,7 @@ namespace CalculatorApp
 				}
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, styleKey, false, false, XamlParseContext);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, uid);
-				cvs.__nameScope.RegisterName("", button);
+				__owner.__nameScope.RegisterName("", button);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, GetResourceString(uid, AutomationNameProperty));
 			}
 

@@ -206,7 +206,7 @@ namespace CalculatorApp
 					Content = "\uF7C8",
 				},
 				z => {
-					__fp.BuildXPower2Button(z);
+					__elementBuilder.BuildXPower2Button(z);
 					return z;
 				}
 			
@@ -220,7 +220,7 @@ namespace CalculatorApp
 					Content = "\uF7CA",
 				},
 				z => {
-					__fp.BuildPowerButton(z);
+					__elementBuilder.BuildPowerButton(z);
 					return z;
 				}
 			
@@ -234,7 +234,7 @@ namespace CalculatorApp
 					Content = "sin",
 				},
 				z => {
-					__fp.BuildSinButton(z);
+					__elementBuilder.BuildSinButton(z);
 					return z;
 				}
 			
@@ -248,7 +248,7 @@ namespace CalculatorApp
 					Content = "cos",
 				},
 				z => {
-					__fp.BuildCosButton(z);
+					__elementBuilder.BuildCosButton(z);
 					return z;
 				}
 			
@@ -262,7 +262,7 @@ namespace CalculatorApp
 					Content = "tan",
 				},
 				z => {
-					__fp.BuildTanButton(z);
+					__elementBuilder.BuildTanButton(z);
 					return z;
 				}
 			
@@ -276,7 +276,7 @@ namespace CalculatorApp
 					Content = "sinh",
 				},
 				z => {
-					__fp.BuildSinhButton(z);
+					__elementBuilder.BuildSinhButton(z);
 					return z;
 				}
 			
@@ -290,7 +290,7 @@ namespace CalculatorApp
 					Content = "cosh",
 				},
 				z => {
-					__fp.BuildCoshButton(z);
+					__elementBuilder.BuildCoshButton(z);
 					return z;
 				}
 			
@@ -304,7 +304,7 @@ namespace CalculatorApp
 					Content = "tanh",
 				},
 				z => {
-					__fp.BuildTanhButton(z);
+					__elementBuilder.BuildTanhButton(z);
 					return z;
 				}
 			
@@ -351,7 +351,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
-					__fp.BuildRow1(z);
+					__elementBuilder.BuildRow1(z);
 					return z;
 				}
 			
@@ -362,7 +362,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
-					__fp.BuildColumnCX0(z);
+					__elementBuilder.BuildColumnCX0(z);
 					return z;
 				}
 			
@@ -373,7 +373,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
-					__fp.BuildColumnCX1(z);
+					__elementBuilder.BuildColumnCX1(z);
 					return z;
 				}
 			
@@ -384,7 +384,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
-					__fp.BuildColumnCX2(z);
+					__elementBuilder.BuildColumnCX2(z);
 					return z;
 				}
 			
@@ -395,7 +395,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
-					__fp.BuildColumnCx3(z);
+					__elementBuilder.BuildColumnCx3(z);
 					return z;
 				}
 			
@@ -406,7 +406,7 @@ namespace CalculatorApp
 					Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
 				},
 				z => {
-					__fp.BuildColumnCX4(z);
+					__elementBuilder.BuildColumnCX4(z);
 					return z;
 				}
 			
@@ -420,7 +420,7 @@ namespace CalculatorApp
 					Content = "\uF7CB",
 				},
 				z => {
-					__fp.BuildXPower3Button(z);
+					__elementBuilder.BuildXPower3Button(z);
 					return z;
 				}
 			
@@ -434,7 +434,7 @@ namespace CalculatorApp
 					Content = "\uF7CD",
 				},
 				z => {
-					__fp.BuildYSquareRootButton(z);
+					__elementBuilder.BuildYSquareRootButton(z);
 					return z;
 				}
 			
@@ -448,7 +448,7 @@ namespace CalculatorApp
 					Content = "sin⁻¹",
 				},
 				z => {
-					__fp.BuildInvSinButton(z);
+					__elementBuilder.BuildInvSinButton(z);
 					return z;
 				}
 			
@@ -462,7 +462,7 @@ namespace CalculatorApp
 					Content = "cos⁻¹",
 				},
 				z => {
-					__fp.BuildInvCosButton(z);
+					__elementBuilder.BuildInvCosButton(z);
 					return z;
 				}
 			
@@ -476,7 +476,7 @@ namespace CalculatorApp
 					Content = "tan⁻¹",
 				},
 				z => {
-					__fp.BuildInvTanButton(z);
+					__elementBuilder.BuildInvTanButton(z);
 					return z;
 				}
 			
@@ -707,7 +707,7 @@ namespace CalculatorApp
 					Content = "ln",
 				},
 				z => {
-					__fp.cyq(z);
+					__elementBuilder.BuildLogBaseEButton(z);
 					return z;
 				}
 			
@@ -721,7 +721,7 @@ namespace CalculatorApp
 					Content = "dms",
 				},
 				z => {
-					__fp.cyr(z);
+					__elementBuilder.BuildDmsButton(z);
 					return z;
 				}
 			
@@ -735,7 +735,7 @@ namespace CalculatorApp
 					Content = "deg",
 				},
 				z => {
-					__fp.cys(z);
+					__elementBuilder.BuildDegreesButton(z);
 					return z;
 				}
 			
@@ -780,7 +780,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
-					__fp.cyt(z);
+					__elementBuilder.BuildInvRow2(z);
 					return z;
 				}
 			
@@ -812,7 +812,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
-					__fp.cyu(z);
+					__elementBuilder.BuildScientificFunctions(z);
 					return z;
 				}
 			
@@ -826,7 +826,7 @@ namespace CalculatorApp
 					Content = "\uE752",
 				},
 				z => {
-					__fp.cyv(z);
+					__elementBuilder.BuildShiftButton(z);
 					return z;
 				}
 			
@@ -840,7 +840,7 @@ namespace CalculatorApp
 					Content = "\uE94A",
 				},
 				z => {
-					__fp.cyy(z);
+					__elementBuilder.BuildDivideButton(z);
 					return z;
 				}
 			
@@ -854,7 +854,7 @@ namespace CalculatorApp
 					Content = "\uE947",
 				},
 				z => {
-					__fp.cyz(z);
+					__elementBuilder.BuildMultiplyButton(z);
 					return z;
 				}
 			
@@ -868,7 +868,7 @@ namespace CalculatorApp
 					Content = "\uE949",
 				},
 				z => {
-					__fp.cza(z);
+					__elementBuilder.BuildMinusButton(z);
 					return z;
 				}
 			
@@ -882,7 +882,7 @@ namespace CalculatorApp
 					Content = "\uE948",
 				},
 				z => {
-					__fp.czb(z);
+					__elementBuilder.BuildPlusButton(z);
 					return z;
 				}
 			
@@ -896,7 +896,7 @@ namespace CalculatorApp
 					Content = "\uE94E",
 				},
 				z => {
-					__fp.czc(z);
+					__elementBuilder.BuildEqualButton(z);
 					return z;
 				}
 			
@@ -936,7 +936,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
-					__fp.czd(z);
+					__elementBuilder.BuildStandardOperators(z);
 					return z;
 				}
 			
@@ -951,7 +951,7 @@ namespace CalculatorApp
 					Content = "CE",
 				},
 				z => {
-					__fp.cze(z);
+					__elementBuilder.BuildClearEntryButton(z);
 					return z;
 				}
 			
@@ -966,7 +966,7 @@ namespace CalculatorApp
 					Content = "C",
 				},
 				z => {
-					__fp.ApplyClearButton(z);
+					__elementBuilder.ApplyClearButton(z);
 					return z;
 				}
 			
@@ -981,7 +981,7 @@ namespace CalculatorApp
 					Content = "\uE94F",
 				},
 				z => {
-					__fp.ApplyBackSpaceButton(z);
+					__elementBuilder.ApplyBackSpaceButton(z);
 					return z;
 				}
 			
@@ -1013,7 +1013,7 @@ namespace CalculatorApp
 					},
 				},
 				z => {
-					__fp.ApplyDisplayControls(z);
+					__elementBuilder.ApplyDisplayControls(z);
 					return z;
 				}
 			
@@ -1028,7 +1028,7 @@ namespace CalculatorApp
 					Content = "\uF7CF",
 				},
 				z => {
-					__fp.ApplyPiButton(z);
+					__elementBuilder.ApplyPiButton(z);
 					return z;
 				}
 			
@@ -1043,7 +1043,7 @@ namespace CalculatorApp
 					Content = "n!",
 				},
 				z => {
-					__fp.ApplyFactorialButton(z);
+					__elementBuilder.ApplyFactorialButton(z);
 					return z;
 				}
 			
@@ -1058,7 +1058,7 @@ namespace CalculatorApp
 					Content = "\uE94D",
 				},
 				z => {
-					__fp.ApplyNegateButton(z);
+					__elementBuilder.ApplyNegateButton(z);
 					return z;
 				}
 			
@@ -1073,7 +1073,7 @@ namespace CalculatorApp
 					Content = "(",
 				},
 				z => {
-					__fp.ApplyOpenParenthesisButton(z);
+					__elementBuilder.ApplyOpenParenthesisButton(z);
 					return z;
 				}
 			
@@ -1088,7 +1088,7 @@ namespace CalculatorApp
 					Content = ")",
 				},
 				z => {
-					__fp.ApplyCloseParenthesisButton(z);
+					__elementBuilder.ApplyCloseParenthesisButton(z);
 					return z;
 				}
 			
@@ -1100,7 +1100,7 @@ namespace CalculatorApp
 					Name = @"NumberPad",
 				},
 				z => {
-					__fp.ApplyNumberPad(z);
+					__elementBuilder.ApplyNumberPad(z);
 					return z;
 				}
 			
