@@ -13,7 +13,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorStandardOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class gj
+		private sealed partial class ElementBuilder
 		{
 			/// <summary>
 			/// Each suffix is appended to a button's x:Uid to form a resource key, e.g.
@@ -43,11 +43,11 @@ namespace CalculatorApp
 			/// </summary>
 			private void ApplyButton(CalculatorButton instance, string name, string style)
 			{
-				dbx.__nameScope.RegisterName(name, instance);
+				__owner.__nameScope.RegisterName(name, instance);
 				MarkupHelper.SetXUid(instance, name);
 				ResourceResolverSingleton.Instance.ApplyResource(instance, FrameworkElement.StyleProperty, style, false, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				AutomationProperties.SetAutomationId(instance, name);
-				dbx.__nameScope.RegisterName("", instance);
+				__owner.__nameScope.RegisterName("", instance);
 				AutomationProperties.SetName(instance, GetResourceString(name, AutomationNameProperty));
 				FrameworkElementHelper.SetBaseUri(instance, __baseUri_CalculatorStandardOperators_c41ea8e76101b5876378964198ae7eb7);
 			}
@@ -57,7 +57,7 @@ namespace CalculatorApp
 			/// </summary>
 			private void ApplyGroup(Grid instance, string name)
 			{
-				dbx.__nameScope.RegisterName(name, instance);
+				__owner.__nameScope.RegisterName(name, instance);
 				MarkupHelper.SetXUid(instance, name);
 				AutomationProperties.SetHeadingLevel(instance, AutomationHeadingLevel.Level1);
 				FrameworkElementHelper.SetBaseUri(instance, __baseUri_CalculatorStandardOperators_c41ea8e76101b5876378964198ae7eb7);
