@@ -178,7 +178,7 @@ namespace CalculatorApp
 		}
 
 		/// <summary>
-		/// The Template of DateCalculation_ComboStyle, built by ComboBoxTemplateBuilder (DateCalculator.xaml.cs).
+		/// The Template of DateCalculation_ComboStyle, built by ComboBoxTemplateBuilder (DateCalculator.ComboBoxTemplate.cs).
 		/// </summary>
 		private class _DateCalculator_f34e8c268a8139a84c4af89cbc540234_CalculatorAppDateCalculatorSC2
 		{
